@@ -1,0 +1,8 @@
+namespace Melreren {
+    /// <summary>
+    /// The folder is returned as a BSTR, and the handler takes no arguments.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+    public delegate System.String  IMyScriptObject_GetMainFolderEventHandler ();
+}

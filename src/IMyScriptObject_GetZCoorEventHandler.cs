@@ -1,0 +1,7 @@
+namespace Melreren {
+    /// <summary>
+    /// Returns a double with no arguments, like the X, Y and A coordinate handlers.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate System.Double  IMyScriptObject_GetZCoorEventHandler ();
+}

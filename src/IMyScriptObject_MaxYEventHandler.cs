@@ -1,0 +1,7 @@
+namespace Melreren {
+    /// <summary>
+    /// Returns a double with no arguments, alongside MaxX, MinX and MinY.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate System.Double  IMyScriptObject_MaxYEventHandler ();
+}

@@ -1,0 +1,7 @@
+namespace Melreren {
+    /// <summary>
+    /// Returns a double with no arguments, like Param1 and Param3.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate System.Double  IMyScriptObject_Param2EventHandler ();
+}

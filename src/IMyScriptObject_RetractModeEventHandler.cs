@@ -1,0 +1,7 @@
+namespace Melreren {
+    /// <summary>
+    /// Returns a 16-bit mode code and takes no arguments.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate System.Int16  IMyScriptObject_RetractModeEventHandler ();
+}

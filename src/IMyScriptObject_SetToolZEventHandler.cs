@@ -1,0 +1,7 @@
+namespace Melreren {
+    /// <summary>
+    /// Takes one double value and returns nothing.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void  IMyScriptObject_SetToolZEventHandler (System.Double value);
+}

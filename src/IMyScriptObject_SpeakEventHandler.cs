@@ -1,0 +1,7 @@
+namespace Melreren {
+    /// <summary>
+    /// The text is a BSTR, and the handler returns nothing.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void  IMyScriptObject_SpeakEventHandler ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String Text);
+}
