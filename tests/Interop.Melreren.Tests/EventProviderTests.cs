@@ -171,18 +171,12 @@ namespace Melreren.Tests
             events.add_Code(Keep);
 
             typeof(IMyScriptObject_Event).GetMethod("add_" + name).Invoke(events, new object[] { handler });
-            foreach (IMyScriptObject sink in this.host.Sinks.Values.ToList())
-            {
-                member.Invoke(sink, arguments);
-            }
+            member.Invoke(this.host.GetScriptDispatch(), arguments);
             Assert.Equal(new[] { name }, calls);
             Assert.Equal(2, this.host.Sinks.Count);
 
             typeof(IMyScriptObject_Event).GetMethod("remove_" + name).Invoke(events, new object[] { handler });
-            foreach (IMyScriptObject sink in this.host.Sinks.Values.ToList())
-            {
-                member.Invoke(sink, arguments);
-            }
+            member.Invoke(this.host.GetScriptDispatch(), arguments);
             Assert.Equal(new[] { name }, calls);
             Assert.Equal(new[] { 1 }, this.host.Sinks.Keys);
         }
