@@ -111,7 +111,7 @@ namespace Melreren.Stubs
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) => throw new NotImplementedException();
 
         public void EnumConnections(out IEnumConnections ppEnum) => throw new NotImplementedException();
-    
+
         internal class ScriptObject : DispatchProxy
         {
             private HostDocument host;
