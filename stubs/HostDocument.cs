@@ -45,7 +45,8 @@ namespace Melreren.Stubs
         }
 
         /// <summary>
-        /// The script object: each call goes to every connected sink, and the last sink answers.
+        /// The script object: each call goes to every connected sink, and the last sink that answers
+        /// other than false, null or 0 (what a sink without that handler gives) answers.
         /// </summary>
         public object GetScriptDispatch() => this.script ??= ScriptObject.Create(this);
 
@@ -126,10 +127,15 @@ namespace Melreren.Stubs
             protected override object Invoke(MethodInfo targetMethod, object[] args)
             {
                 Type type = targetMethod.ReturnType;
-                object answer = type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+                object none = type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+                object answer = none;
                 foreach (IMyScriptObject sink in this.host.sinks.Values.ToArray())
                 {
-                    answer = targetMethod.Invoke(sink, args);
+                    object given = targetMethod.Invoke(sink, args);
+                    if (!Equals(given, none))
+                    {
+                        answer = given;
+                    }
                 }
                 return answer;
             }

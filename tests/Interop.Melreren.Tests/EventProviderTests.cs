@@ -36,8 +36,10 @@ namespace Melreren.Tests
             IMyScriptObject_Event events = Events(this.host);
             List<short> asked = new List<short>();
             events.add_GetDRO(dro => { asked.Add(dro); return dro * 1.5; });
+            events.add_Code(Keep);
 
-            double answer = this.host.Sinks.Values.Single().GetDRO(4);
+            // The Code sink, advised last, holds no GetDRO handler and answers 0.
+            double answer = ((IMyScriptObject)this.host.GetScriptDispatch()).GetDRO(4);
 
             Assert.Equal(6.0, answer);
             Assert.Equal(new short[] { 4 }, asked);
