@@ -343,11 +343,11 @@ namespace Melreren
                 {
                     // The count is read once, before any removal. The loop and the last-sink test
                     // below both rely on this snapshot.
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
                     // With an empty list, the do-while body must not run, because it indexes the
                     // list before testing the bound.
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
@@ -355,7 +355,7 @@ namespace Melreren
                             // Matches by delegate equality, so a new delegate for the same method
                             // and target also matches. Sinks for other events have a null field
                             // here and are skipped.
-                            if ((helper.m_CloseDigFileDelegate != null) && (((helper.m_CloseDigFileDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_CloseDigFileDelegate != null) && helper.m_CloseDigFileDelegate.Equals(handler))
                             {
                                 // Only the first matching sink is removed. If the same handler was
                                 // added twice, it needs two remove_ calls.
@@ -363,9 +363,9 @@ namespace Melreren
                                 // Disconnects this sink from the COM object, using the cookie
                                 // stored when it was added.
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                // num is the count before RemoveAt. A value of 1 means the sink
+                                // count was read before RemoveAt. A value of 1 means the sink
                                 // just removed was the last one for any event.
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     // With no sinks left, the connection point is released and
                                     // both fields are reset. The next add_ call then starts from a
@@ -375,12 +375,12 @@ namespace Melreren
                                     this.m_aEventSinkHelpers = null;
                                 }
                                 // Stops after one removal. Indexes after RemoveAt have shifted,
-                                // and num no longer matches the list.
+                                // and count no longer matches the list.
                                 break;
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -400,18 +400,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_CodeDelegate != null) && (((helper.m_CodeDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_CodeDelegate != null) && helper.m_CodeDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -421,7 +421,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -441,18 +441,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_GetPortByteDelegate != null) && (((helper.m_GetPortByteDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_GetPortByteDelegate != null) && helper.m_GetPortByteDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -462,7 +462,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -482,18 +482,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_GetScaleDelegate != null) && (((helper.m_GetScaleDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_GetScaleDelegate != null) && helper.m_GetScaleDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -503,7 +503,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -523,18 +523,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_IsMovingDelegate != null) && (((helper.m_IsMovingDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_IsMovingDelegate != null) && helper.m_IsMovingDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -544,7 +544,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -564,18 +564,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OpenDigFileDelegate != null) && (((helper.m_OpenDigFileDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_OpenDigFileDelegate != null) && helper.m_OpenDigFileDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -585,7 +585,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -605,18 +605,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_PutPortByteDelegate != null) && (((helper.m_PutPortByteDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_PutPortByteDelegate != null) && helper.m_PutPortByteDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -626,7 +626,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -646,18 +646,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_SendSerialDelegate != null) && (((helper.m_SendSerialDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_SendSerialDelegate != null) && helper.m_SendSerialDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -667,7 +667,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -687,18 +687,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_SetScaleDelegate != null) && (((helper.m_SetScaleDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_SetScaleDelegate != null) && helper.m_SetScaleDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -708,7 +708,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -728,18 +728,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_THCOffDelegate != null) && (((helper.m_THCOffDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_THCOffDelegate != null) && helper.m_THCOffDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -749,7 +749,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }
@@ -769,18 +769,18 @@ namespace Melreren
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
-                    int num = this.m_aEventSinkHelpers.Count;
+                    int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if (0 < num)
+                    if (0 < count)
                     {
                         do
                         {
                             IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_THCOnDelegate != null) && (((helper.m_THCOnDelegate.Equals(handler) ? 1 : 0) != 0) ? -1 : 0) != 0)
+                            if ((helper.m_THCOnDelegate != null) && helper.m_THCOnDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (num <= 1)
+                                if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -790,7 +790,7 @@ namespace Melreren
                             }
                             index++;
                         }
-                        while (index < num);
+                        while (index < count);
                     }
                 }
             }

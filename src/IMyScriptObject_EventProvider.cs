@@ -54,7 +54,7 @@ namespace Melreren
             // expose this interface, the call throws and m_ConnectionPoint stays null, so the next
             // add_ call tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref refguid, out pCPOut);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCPOut;
+            this.m_ConnectionPoint = pCPOut;
             // The list is created after the lookup, so a lookup that throws leaves no list behind.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -3,7 +3,7 @@
 namespace Melreren
 {
 	using System.Runtime.InteropServices;
-	using global::System;
+	using System;
 	
 	/// <summary>
 	/// COM clients see this class only through IMyScriptObject. ClassInterfaceType.None stops a
