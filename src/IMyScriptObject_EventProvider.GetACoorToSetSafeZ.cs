@@ -11,7 +11,7 @@ namespace Melreren
 		/// Unsubscribes a GetZCoor handler. It finds the handler's sink helper, drops it from the
 		/// list and disconnects it from the connection point.
 		/// </summary>
-		public void remove_GetZCoor(IMyScriptObject_GetZCoorEventHandler a)
+		public void remove_GetZCoor(IMyScriptObject_GetZCoorEventHandler handler)
 		{
 			// Every add and remove locks this provider, so the list, the cookies and the
 			// connection point change under one lock.
@@ -29,7 +29,7 @@ namespace Melreren
 						// skips helpers added for other events. Equals matches the same target and
 						// method, and only the first such helper is removed. A handler added twice
 						// needs two removals.
-						if (mySinkHelper.m_GetZCoorDelegate != null && mySinkHelper.m_GetZCoorDelegate.Equals(a))
+						if (mySinkHelper.m_GetZCoorDelegate != null && mySinkHelper.m_GetZCoorDelegate.Equals(handler))
 						{
 							// The helper leaves the list before Unadvise runs, so if Unadvise
 							// throws, the list no longer holds it.
@@ -61,7 +61,7 @@ namespace Melreren
 		/// Subscribes a GetACoor handler by advising a new sink helper on the connection point and
 		/// keeping it in the list with its cookie.
 		/// </summary>
-		public void add_GetACoor(IMyScriptObject_GetACoorEventHandler a)
+		public void add_GetACoor(IMyScriptObject_GetACoorEventHandler handler)
 		{
 			lock (this)
 			{
@@ -82,7 +82,7 @@ namespace Melreren
 
 				// The cookie is kept so the matching remove can pass it to Unadvise.
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_GetACoorDelegate = a;
+				mySinkHelper.m_GetACoorDelegate = handler;
 				// The number of helpers in this list is what remove tests to decide when to
 				// release the connection point.
 				m_aEventSinkHelpers.Add(mySinkHelper);
@@ -92,7 +92,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a GetACoor handler under the same rules as remove_GetZCoor.
 		/// </summary>
-		public void remove_GetACoor(IMyScriptObject_GetACoorEventHandler a)
+		public void remove_GetACoor(IMyScriptObject_GetACoorEventHandler handler)
 		{
 			lock (this)
 			{
@@ -102,7 +102,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_GetACoorDelegate != null && mySinkHelper.m_GetACoorDelegate.Equals(a))
+						if (mySinkHelper.m_GetACoorDelegate != null && mySinkHelper.m_GetACoorDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -122,7 +122,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes an IsFirst handler with its own sink helper and cookie.
 		/// </summary>
-		public void add_IsFirst(IMyScriptObject_IsFirstEventHandler a)
+		public void add_IsFirst(IMyScriptObject_IsFirstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -136,7 +136,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_IsFirstDelegate = a;
+				mySinkHelper.m_IsFirstDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -145,7 +145,7 @@ namespace Melreren
 		/// Unsubscribes an IsFirst handler. Removing the last helper of any event releases the
 		/// connection point.
 		/// </summary>
-		public void remove_IsFirst(IMyScriptObject_IsFirstEventHandler a)
+		public void remove_IsFirst(IMyScriptObject_IsFirstEventHandler handler)
 		{
 			lock (this)
 			{
@@ -155,7 +155,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_IsFirstDelegate != null && mySinkHelper.m_IsFirstDelegate.Equals(a))
+						if (mySinkHelper.m_IsFirstDelegate != null && mySinkHelper.m_IsFirstDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -175,7 +175,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetMachZero handler. The first add of any event creates the connection.
 		/// </summary>
-		public void add_SetMachZero(IMyScriptObject_SetMachZeroEventHandler a)
+		public void add_SetMachZero(IMyScriptObject_SetMachZeroEventHandler handler)
 		{
 			lock (this)
 			{
@@ -189,7 +189,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_SetMachZeroDelegate = a;
+				mySinkHelper.m_SetMachZeroDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -198,7 +198,7 @@ namespace Melreren
 		/// Unsubscribes a SetMachZero handler. Only helpers holding a SetMachZero delegate can
 		/// match.
 		/// </summary>
-		public void remove_SetMachZero(IMyScriptObject_SetMachZeroEventHandler a)
+		public void remove_SetMachZero(IMyScriptObject_SetMachZeroEventHandler handler)
 		{
 			lock (this)
 			{
@@ -208,7 +208,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_SetMachZeroDelegate != null && mySinkHelper.m_SetMachZeroDelegate.Equals(a))
+						if (mySinkHelper.m_SetMachZeroDelegate != null && mySinkHelper.m_SetMachZeroDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -228,7 +228,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a RunFile handler with a new sink helper.
 		/// </summary>
-		public void add_RunFile(IMyScriptObject_RunFileEventHandler a)
+		public void add_RunFile(IMyScriptObject_RunFileEventHandler handler)
 		{
 			lock (this)
 			{
@@ -242,7 +242,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_RunFileDelegate = a;
+				mySinkHelper.m_RunFileDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -250,7 +250,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a RunFile handler. A handler never added leaves everything unchanged.
 		/// </summary>
-		public void remove_RunFile(IMyScriptObject_RunFileEventHandler a)
+		public void remove_RunFile(IMyScriptObject_RunFileEventHandler handler)
 		{
 			lock (this)
 			{
@@ -260,7 +260,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_RunFileDelegate != null && mySinkHelper.m_RunFileDelegate.Equals(a))
+						if (mySinkHelper.m_RunFileDelegate != null && mySinkHelper.m_RunFileDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -280,7 +280,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetUserDRO handler with a new sink helper.
 		/// </summary>
-		public void add_SetUserDRO(IMyScriptObject_SetUserDROEventHandler a)
+		public void add_SetUserDRO(IMyScriptObject_SetUserDROEventHandler handler)
 		{
 			lock (this)
 			{
@@ -294,7 +294,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_SetUserDRODelegate = a;
+				mySinkHelper.m_SetUserDRODelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -302,7 +302,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a SetUserDRO handler. Only the first equal delegate is removed.
 		/// </summary>
-		public void remove_SetUserDRO(IMyScriptObject_SetUserDROEventHandler a)
+		public void remove_SetUserDRO(IMyScriptObject_SetUserDROEventHandler handler)
 		{
 			lock (this)
 			{
@@ -312,7 +312,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_SetUserDRODelegate != null && mySinkHelper.m_SetUserDRODelegate.Equals(a))
+						if (mySinkHelper.m_SetUserDRODelegate != null && mySinkHelper.m_SetUserDRODelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -332,7 +332,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetUserLED handler with a new sink helper.
 		/// </summary>
-		public void add_SetUserLED(IMyScriptObject_SetUserLEDEventHandler a)
+		public void add_SetUserLED(IMyScriptObject_SetUserLEDEventHandler handler)
 		{
 			lock (this)
 			{
@@ -346,7 +346,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_SetUserLEDDelegate = a;
+				mySinkHelper.m_SetUserLEDDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -354,7 +354,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a SetUserLED handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_SetUserLED(IMyScriptObject_SetUserLEDEventHandler a)
+		public void remove_SetUserLED(IMyScriptObject_SetUserLEDEventHandler handler)
 		{
 			lock (this)
 			{
@@ -364,7 +364,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_SetUserLEDDelegate != null && mySinkHelper.m_SetUserLEDDelegate.Equals(a))
+						if (mySinkHelper.m_SetUserLEDDelegate != null && mySinkHelper.m_SetUserLEDDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -384,7 +384,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetUserDRO handler with a new sink helper.
 		/// </summary>
-		public void add_GetUserDRO(IMyScriptObject_GetUserDROEventHandler a)
+		public void add_GetUserDRO(IMyScriptObject_GetUserDROEventHandler handler)
 		{
 			lock (this)
 			{
@@ -398,7 +398,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_GetUserDRODelegate = a;
+				mySinkHelper.m_GetUserDRODelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -406,7 +406,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a GetUserDRO handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_GetUserDRO(IMyScriptObject_GetUserDROEventHandler a)
+		public void remove_GetUserDRO(IMyScriptObject_GetUserDROEventHandler handler)
 		{
 			lock (this)
 			{
@@ -416,7 +416,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_GetUserDRODelegate != null && mySinkHelper.m_GetUserDRODelegate.Equals(a))
+						if (mySinkHelper.m_GetUserDRODelegate != null && mySinkHelper.m_GetUserDRODelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -436,7 +436,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetUserLED handler with a new sink helper.
 		/// </summary>
-		public void add_GetUserLED(IMyScriptObject_GetUserLEDEventHandler a)
+		public void add_GetUserLED(IMyScriptObject_GetUserLEDEventHandler handler)
 		{
 			lock (this)
 			{
@@ -450,7 +450,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_GetUserLEDDelegate = a;
+				mySinkHelper.m_GetUserLEDDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -458,7 +458,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a GetUserLED handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_GetUserLED(IMyScriptObject_GetUserLEDEventHandler a)
+		public void remove_GetUserLED(IMyScriptObject_GetUserLEDEventHandler handler)
 		{
 			lock (this)
 			{
@@ -468,7 +468,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_GetUserLEDDelegate != null && mySinkHelper.m_GetUserLEDDelegate.Equals(a))
+						if (mySinkHelper.m_GetUserLEDDelegate != null && mySinkHelper.m_GetUserLEDDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -488,7 +488,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a tXStart handler with a new sink helper.
 		/// </summary>
-		public void add_tXStart(IMyScriptObject_tXStartEventHandler a)
+		public void add_tXStart(IMyScriptObject_tXStartEventHandler handler)
 		{
 			lock (this)
 			{
@@ -502,7 +502,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_tXStartDelegate = a;
+				mySinkHelper.m_tXStartDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -510,7 +510,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a tXStart handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_tXStart(IMyScriptObject_tXStartEventHandler a)
+		public void remove_tXStart(IMyScriptObject_tXStartEventHandler handler)
 		{
 			lock (this)
 			{
@@ -520,7 +520,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_tXStartDelegate != null && mySinkHelper.m_tXStartDelegate.Equals(a))
+						if (mySinkHelper.m_tXStartDelegate != null && mySinkHelper.m_tXStartDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -540,7 +540,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a tZStart handler with a new sink helper.
 		/// </summary>
-		public void add_tZStart(IMyScriptObject_tZStartEventHandler a)
+		public void add_tZStart(IMyScriptObject_tZStartEventHandler handler)
 		{
 			lock (this)
 			{
@@ -554,7 +554,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_tZStartDelegate = a;
+				mySinkHelper.m_tZStartDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -562,7 +562,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a tZStart handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_tZStart(IMyScriptObject_tZStartEventHandler a)
+		public void remove_tZStart(IMyScriptObject_tZStartEventHandler handler)
 		{
 			lock (this)
 			{
@@ -572,7 +572,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_tZStartDelegate != null && mySinkHelper.m_tZStartDelegate.Equals(a))
+						if (mySinkHelper.m_tZStartDelegate != null && mySinkHelper.m_tZStartDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -592,7 +592,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a tEndX handler with a new sink helper.
 		/// </summary>
-		public void add_tEndX(IMyScriptObject_tEndXEventHandler a)
+		public void add_tEndX(IMyScriptObject_tEndXEventHandler handler)
 		{
 			lock (this)
 			{
@@ -606,7 +606,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_tEndXDelegate = a;
+				mySinkHelper.m_tEndXDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -614,7 +614,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a tEndX handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_tEndX(IMyScriptObject_tEndXEventHandler a)
+		public void remove_tEndX(IMyScriptObject_tEndXEventHandler handler)
 		{
 			lock (this)
 			{
@@ -624,7 +624,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_tEndXDelegate != null && mySinkHelper.m_tEndXDelegate.Equals(a))
+						if (mySinkHelper.m_tEndXDelegate != null && mySinkHelper.m_tEndXDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -644,7 +644,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a tEndZ handler with a new sink helper.
 		/// </summary>
-		public void add_tEndZ(IMyScriptObject_tEndZEventHandler a)
+		public void add_tEndZ(IMyScriptObject_tEndZEventHandler handler)
 		{
 			lock (this)
 			{
@@ -658,7 +658,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_tEndZDelegate = a;
+				mySinkHelper.m_tEndZDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -666,7 +666,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a tEndZ handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_tEndZ(IMyScriptObject_tEndZEventHandler a)
+		public void remove_tEndZ(IMyScriptObject_tEndZEventHandler handler)
 		{
 			lock (this)
 			{
@@ -676,7 +676,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_tEndZDelegate != null && mySinkHelper.m_tEndZDelegate.Equals(a))
+						if (mySinkHelper.m_tEndZDelegate != null && mySinkHelper.m_tEndZDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -696,7 +696,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a tClearX handler with a new sink helper.
 		/// </summary>
-		public void add_tClearX(IMyScriptObject_tClearXEventHandler a)
+		public void add_tClearX(IMyScriptObject_tClearXEventHandler handler)
 		{
 			lock (this)
 			{
@@ -710,7 +710,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_tClearXDelegate = a;
+				mySinkHelper.m_tClearXDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -718,7 +718,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a tClearX handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_tClearX(IMyScriptObject_tClearXEventHandler a)
+		public void remove_tClearX(IMyScriptObject_tClearXEventHandler handler)
 		{
 			lock (this)
 			{
@@ -728,7 +728,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_tClearXDelegate != null && mySinkHelper.m_tClearXDelegate.Equals(a))
+						if (mySinkHelper.m_tClearXDelegate != null && mySinkHelper.m_tClearXDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -748,7 +748,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a tLead handler with a new sink helper.
 		/// </summary>
-		public void add_tLead(IMyScriptObject_tLeadEventHandler a)
+		public void add_tLead(IMyScriptObject_tLeadEventHandler handler)
 		{
 			lock (this)
 			{
@@ -762,7 +762,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_tLeadDelegate = a;
+				mySinkHelper.m_tLeadDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -770,7 +770,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a tLead handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_tLead(IMyScriptObject_tLeadEventHandler a)
+		public void remove_tLead(IMyScriptObject_tLeadEventHandler handler)
 		{
 			lock (this)
 			{
@@ -780,7 +780,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_tLeadDelegate != null && mySinkHelper.m_tLeadDelegate.Equals(a))
+						if (mySinkHelper.m_tLeadDelegate != null && mySinkHelper.m_tLeadDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -800,7 +800,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a StraightFeed handler with a new sink helper.
 		/// </summary>
-		public void add_StraightFeed(IMyScriptObject_StraightFeedEventHandler a)
+		public void add_StraightFeed(IMyScriptObject_StraightFeedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -814,7 +814,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_StraightFeedDelegate = a;
+				mySinkHelper.m_StraightFeedDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -822,7 +822,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a StraightFeed handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_StraightFeed(IMyScriptObject_StraightFeedEventHandler a)
+		public void remove_StraightFeed(IMyScriptObject_StraightFeedEventHandler handler)
 		{
 			lock (this)
 			{
@@ -832,7 +832,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_StraightFeedDelegate != null && mySinkHelper.m_StraightFeedDelegate.Equals(a))
+						if (mySinkHelper.m_StraightFeedDelegate != null && mySinkHelper.m_StraightFeedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -852,7 +852,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a HelpAbout handler with a new sink helper.
 		/// </summary>
-		public void add_HelpAbout(IMyScriptObject_HelpAboutEventHandler a)
+		public void add_HelpAbout(IMyScriptObject_HelpAboutEventHandler handler)
 		{
 			lock (this)
 			{
@@ -866,7 +866,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_HelpAboutDelegate = a;
+				mySinkHelper.m_HelpAboutDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -874,7 +874,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a HelpAbout handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_HelpAbout(IMyScriptObject_HelpAboutEventHandler a)
+		public void remove_HelpAbout(IMyScriptObject_HelpAboutEventHandler handler)
 		{
 			lock (this)
 			{
@@ -884,7 +884,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_HelpAboutDelegate != null && mySinkHelper.m_HelpAboutDelegate.Equals(a))
+						if (mySinkHelper.m_HelpAboutDelegate != null && mySinkHelper.m_HelpAboutDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -904,7 +904,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetSafeZ handler with a new sink helper.
 		/// </summary>
-		public void add_GetSafeZ(IMyScriptObject_GetSafeZEventHandler a)
+		public void add_GetSafeZ(IMyScriptObject_GetSafeZEventHandler handler)
 		{
 			lock (this)
 			{
@@ -918,7 +918,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_GetSafeZDelegate = a;
+				mySinkHelper.m_GetSafeZDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}
@@ -926,7 +926,7 @@ namespace Melreren
 		/// <summary>
 		/// Unsubscribes a GetSafeZ handler, following the remove_GetZCoor pattern.
 		/// </summary>
-		public void remove_GetSafeZ(IMyScriptObject_GetSafeZEventHandler a)
+		public void remove_GetSafeZ(IMyScriptObject_GetSafeZEventHandler handler)
 		{
 			lock (this)
 			{
@@ -936,7 +936,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper mySinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (mySinkHelper.m_GetSafeZDelegate != null && mySinkHelper.m_GetSafeZDelegate.Equals(a))
+						if (mySinkHelper.m_GetSafeZDelegate != null && mySinkHelper.m_GetSafeZDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(mySinkHelper.m_dwCookie);
@@ -956,7 +956,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetSafeZ handler with a new sink helper and cookie.
 		/// </summary>
-		public void add_SetSafeZ(IMyScriptObject_SetSafeZEventHandler a)
+		public void add_SetSafeZ(IMyScriptObject_SetSafeZEventHandler handler)
 		{
 			lock (this)
 			{
@@ -970,7 +970,7 @@ namespace Melreren
 				m_ConnectionPoint.Advise(mySinkHelper, out pdwCookie);
 
 				mySinkHelper.m_dwCookie = pdwCookie;
-				mySinkHelper.m_SetSafeZDelegate = a;
+				mySinkHelper.m_SetSafeZDelegate = handler;
 				m_aEventSinkHelpers.Add(mySinkHelper);
 			}
 		}

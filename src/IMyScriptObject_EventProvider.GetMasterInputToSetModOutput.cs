@@ -11,7 +11,7 @@ namespace Melreren {
 		/// twice registers two sinks and it runs twice per callback. Every add and remove in this
 		/// class takes the lock on this provider, so subscriptions to all events are serialized.
 		/// </summary>
-		public void add_GetMasterInput(IMyScriptObject_GetMasterInputEventHandler a)
+		public void add_GetMasterInput(IMyScriptObject_GetMasterInputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -29,7 +29,7 @@ namespace Melreren {
 				i_sh.m_dwCookie = dwCookie;
 				// Only this delegate field is set on the helper; sinks made for other events hold
 				// null here.
-				i_sh.m_GetMasterInputDelegate = a;
+				i_sh.m_GetMasterInputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -39,10 +39,10 @@ namespace Melreren {
 		}
 		
 		/// <summary>
-		/// Removes the first sink whose handler equals a and disconnects it from the host. A
+		/// Removes the first sink whose delegate equals handler and disconnects it from the host. A
 		/// handler that was never added, or a call before any add, changes nothing.
 		/// </summary>
-		public void remove_GetMasterInput(IMyScriptObject_GetMasterInputEventHandler a)
+		public void remove_GetMasterInput(IMyScriptObject_GetMasterInputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -61,7 +61,7 @@ namespace Melreren {
 						// instance method matches. A multicast delegate matches only an equal
 						// invocation list.
 						if ((aSH.m_GetMasterInputDelegate != null)
-							&& (aSH.m_GetMasterInputDelegate.Equals(a)))
+							&& (aSH.m_GetMasterInputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							// The cookie stored at add time identifies this sink to the host.
@@ -93,7 +93,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_GetMasterOutputDelegate.
 		/// </summary>
-		public void add_GetMasterOutput(IMyScriptObject_GetMasterOutputEventHandler a)
+		public void add_GetMasterOutput(IMyScriptObject_GetMasterOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -103,7 +103,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_GetMasterOutputDelegate = a;
+				i_sh.m_GetMasterOutputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -115,7 +115,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_GetMasterOutputDelegate.
 		/// </summary>
-		public void remove_GetMasterOutput(IMyScriptObject_GetMasterOutputEventHandler a)
+		public void remove_GetMasterOutput(IMyScriptObject_GetMasterOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -127,7 +127,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_GetMasterOutputDelegate != null)
-							&& (aSH.m_GetMasterOutputDelegate.Equals(a)))
+							&& (aSH.m_GetMasterOutputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -151,7 +151,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_SetMasterOutputDelegate.
 		/// </summary>
-		public void add_SetMasterOutput(IMyScriptObject_SetMasterOutputEventHandler a)
+		public void add_SetMasterOutput(IMyScriptObject_SetMasterOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -161,7 +161,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_SetMasterOutputDelegate = a;
+				i_sh.m_SetMasterOutputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -173,7 +173,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_SetMasterOutputDelegate.
 		/// </summary>
-		public void remove_SetMasterOutput(IMyScriptObject_SetMasterOutputEventHandler a)
+		public void remove_SetMasterOutput(IMyScriptObject_SetMasterOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -185,7 +185,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_SetMasterOutputDelegate != null)
-							&& (aSH.m_SetMasterOutputDelegate.Equals(a)))
+							&& (aSH.m_SetMasterOutputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -209,7 +209,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_SetMasterInputDelegate.
 		/// </summary>
-		public void add_SetMasterInput(IMyScriptObject_SetMasterInputEventHandler a)
+		public void add_SetMasterInput(IMyScriptObject_SetMasterInputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -219,7 +219,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_SetMasterInputDelegate = a;
+				i_sh.m_SetMasterInputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -231,7 +231,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_SetMasterInputDelegate.
 		/// </summary>
-		public void remove_SetMasterInput(IMyScriptObject_SetMasterInputEventHandler a)
+		public void remove_SetMasterInput(IMyScriptObject_SetMasterInputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -243,7 +243,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_SetMasterInputDelegate != null)
-							&& (aSH.m_SetMasterInputDelegate.Equals(a)))
+							&& (aSH.m_SetMasterInputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -267,7 +267,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_GetUserLabelDelegate.
 		/// </summary>
-		public void add_GetUserLabel(IMyScriptObject_GetUserLabelEventHandler a)
+		public void add_GetUserLabel(IMyScriptObject_GetUserLabelEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -277,7 +277,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_GetUserLabelDelegate = a;
+				i_sh.m_GetUserLabelDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -289,7 +289,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_GetUserLabelDelegate.
 		/// </summary>
-		public void remove_GetUserLabel(IMyScriptObject_GetUserLabelEventHandler a)
+		public void remove_GetUserLabel(IMyScriptObject_GetUserLabelEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -301,7 +301,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_GetUserLabelDelegate != null)
-							&& (aSH.m_GetUserLabelDelegate.Equals(a)))
+							&& (aSH.m_GetUserLabelDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -325,7 +325,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_GetToolDescDelegate.
 		/// </summary>
-		public void add_GetToolDesc(IMyScriptObject_GetToolDescEventHandler a)
+		public void add_GetToolDesc(IMyScriptObject_GetToolDescEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -335,7 +335,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_GetToolDescDelegate = a;
+				i_sh.m_GetToolDescDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -347,7 +347,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_GetToolDescDelegate.
 		/// </summary>
-		public void remove_GetToolDesc(IMyScriptObject_GetToolDescEventHandler a)
+		public void remove_GetToolDesc(IMyScriptObject_GetToolDescEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -359,7 +359,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_GetToolDescDelegate != null)
-							&& (aSH.m_GetToolDescDelegate.Equals(a)))
+							&& (aSH.m_GetToolDescDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -383,7 +383,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_NotifyPluginsDelegate.
 		/// </summary>
-		public void add_NotifyPlugins(IMyScriptObject_NotifyPluginsEventHandler a)
+		public void add_NotifyPlugins(IMyScriptObject_NotifyPluginsEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -393,7 +393,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_NotifyPluginsDelegate = a;
+				i_sh.m_NotifyPluginsDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -405,7 +405,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_NotifyPluginsDelegate.
 		/// </summary>
-		public void remove_NotifyPlugins(IMyScriptObject_NotifyPluginsEventHandler a)
+		public void remove_NotifyPlugins(IMyScriptObject_NotifyPluginsEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -417,7 +417,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_NotifyPluginsDelegate != null)
-							&& (aSH.m_NotifyPluginsDelegate.Equals(a)))
+							&& (aSH.m_NotifyPluginsDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -441,7 +441,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_IsEstopDelegate.
 		/// </summary>
-		public void add_IsEstop(IMyScriptObject_IsEstopEventHandler a)
+		public void add_IsEstop(IMyScriptObject_IsEstopEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -451,7 +451,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_IsEstopDelegate = a;
+				i_sh.m_IsEstopDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -463,7 +463,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_IsEstopDelegate.
 		/// </summary>
-		public void remove_IsEstop(IMyScriptObject_IsEstopEventHandler a)
+		public void remove_IsEstop(IMyScriptObject_IsEstopEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -475,7 +475,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_IsEstopDelegate != null)
-							&& (aSH.m_IsEstopDelegate.Equals(a)))
+							&& (aSH.m_IsEstopDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -499,7 +499,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_IsSafeZDelegate.
 		/// </summary>
-		public void add_IsSafeZ(IMyScriptObject_IsSafeZEventHandler a)
+		public void add_IsSafeZ(IMyScriptObject_IsSafeZEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -509,7 +509,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_IsSafeZDelegate = a;
+				i_sh.m_IsSafeZDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -521,7 +521,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_IsSafeZDelegate.
 		/// </summary>
-		public void remove_IsSafeZ(IMyScriptObject_IsSafeZEventHandler a)
+		public void remove_IsSafeZ(IMyScriptObject_IsSafeZEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -533,7 +533,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_IsSafeZDelegate != null)
-							&& (aSH.m_IsSafeZDelegate.Equals(a)))
+							&& (aSH.m_IsSafeZDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -557,7 +557,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_MachMSGDelegate.
 		/// </summary>
-		public void add_MachMSG(IMyScriptObject_MachMSGEventHandler a)
+		public void add_MachMSG(IMyScriptObject_MachMSGEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -567,7 +567,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_MachMSGDelegate = a;
+				i_sh.m_MachMSGDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -579,7 +579,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_MachMSGDelegate.
 		/// </summary>
-		public void remove_MachMSG(IMyScriptObject_MachMSGEventHandler a)
+		public void remove_MachMSG(IMyScriptObject_MachMSGEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -591,7 +591,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_MachMSGDelegate != null)
-							&& (aSH.m_MachMSGDelegate.Equals(a)))
+							&& (aSH.m_MachMSGDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -615,7 +615,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_GetMessageDelegate.
 		/// </summary>
-		public void add_GetMessage(IMyScriptObject_GetMessageEventHandler a)
+		public void add_GetMessage(IMyScriptObject_GetMessageEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -625,7 +625,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_GetMessageDelegate = a;
+				i_sh.m_GetMessageDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -637,7 +637,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_GetMessageDelegate.
 		/// </summary>
-		public void remove_GetMessage(IMyScriptObject_GetMessageEventHandler a)
+		public void remove_GetMessage(IMyScriptObject_GetMessageEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -649,7 +649,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_GetMessageDelegate != null)
-							&& (aSH.m_GetMessageDelegate.Equals(a)))
+							&& (aSH.m_GetMessageDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -673,7 +673,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_SetModPlugStringDelegate.
 		/// </summary>
-		public void add_SetModPlugString(IMyScriptObject_SetModPlugStringEventHandler a)
+		public void add_SetModPlugString(IMyScriptObject_SetModPlugStringEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -683,7 +683,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_SetModPlugStringDelegate = a;
+				i_sh.m_SetModPlugStringDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -695,7 +695,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_SetModPlugStringDelegate.
 		/// </summary>
-		public void remove_SetModPlugString(IMyScriptObject_SetModPlugStringEventHandler a)
+		public void remove_SetModPlugString(IMyScriptObject_SetModPlugStringEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -707,7 +707,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_SetModPlugStringDelegate != null)
-							&& (aSH.m_SetModPlugStringDelegate.Equals(a)))
+							&& (aSH.m_SetModPlugStringDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -731,7 +731,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_ClearFiFoDelegate.
 		/// </summary>
-		public void add_ClearFiFo(IMyScriptObject_ClearFiFoEventHandler a)
+		public void add_ClearFiFo(IMyScriptObject_ClearFiFoEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -741,7 +741,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_ClearFiFoDelegate = a;
+				i_sh.m_ClearFiFoDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -753,7 +753,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_ClearFiFoDelegate.
 		/// </summary>
-		public void remove_ClearFiFo(IMyScriptObject_ClearFiFoEventHandler a)
+		public void remove_ClearFiFo(IMyScriptObject_ClearFiFoEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -765,7 +765,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_ClearFiFoDelegate != null)
-							&& (aSH.m_ClearFiFoDelegate.Equals(a)))
+							&& (aSH.m_ClearFiFoDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -789,7 +789,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_SetPulleyDelegate.
 		/// </summary>
-		public void add_SetPulley(IMyScriptObject_SetPulleyEventHandler a)
+		public void add_SetPulley(IMyScriptObject_SetPulleyEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -799,7 +799,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_SetPulleyDelegate = a;
+				i_sh.m_SetPulleyDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -811,7 +811,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_SetPulleyDelegate.
 		/// </summary>
-		public void remove_SetPulley(IMyScriptObject_SetPulleyEventHandler a)
+		public void remove_SetPulley(IMyScriptObject_SetPulleyEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -823,7 +823,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_SetPulleyDelegate != null)
-							&& (aSH.m_SetPulleyDelegate.Equals(a)))
+							&& (aSH.m_SetPulleyDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -847,7 +847,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_LoadWizardDelegate.
 		/// </summary>
-		public void add_LoadWizard(IMyScriptObject_LoadWizardEventHandler a)
+		public void add_LoadWizard(IMyScriptObject_LoadWizardEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -857,7 +857,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_LoadWizardDelegate = a;
+				i_sh.m_LoadWizardDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -869,7 +869,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_LoadWizardDelegate.
 		/// </summary>
-		public void remove_LoadWizard(IMyScriptObject_LoadWizardEventHandler a)
+		public void remove_LoadWizard(IMyScriptObject_LoadWizardEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -881,7 +881,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_LoadWizardDelegate != null)
-							&& (aSH.m_LoadWizardDelegate.Equals(a)))
+							&& (aSH.m_LoadWizardDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -905,7 +905,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_SetOutputDelegate.
 		/// </summary>
-		public void add_SetOutput(IMyScriptObject_SetOutputEventHandler a)
+		public void add_SetOutput(IMyScriptObject_SetOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -915,7 +915,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_SetOutputDelegate = a;
+				i_sh.m_SetOutputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -927,7 +927,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_SetOutputDelegate.
 		/// </summary>
-		public void remove_SetOutput(IMyScriptObject_SetOutputEventHandler a)
+		public void remove_SetOutput(IMyScriptObject_SetOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -939,7 +939,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_SetOutputDelegate != null)
-							&& (aSH.m_SetOutputDelegate.Equals(a)))
+							&& (aSH.m_SetOutputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -963,7 +963,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_GetInputDelegate.
 		/// </summary>
-		public void add_GetInput(IMyScriptObject_GetInputEventHandler a)
+		public void add_GetInput(IMyScriptObject_GetInputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -973,7 +973,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_GetInputDelegate = a;
+				i_sh.m_GetInputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -985,7 +985,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_GetInputDelegate.
 		/// </summary>
-		public void remove_GetInput(IMyScriptObject_GetInputEventHandler a)
+		public void remove_GetInput(IMyScriptObject_GetInputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -997,7 +997,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_GetInputDelegate != null)
-							&& (aSH.m_GetInputDelegate.Equals(a)))
+							&& (aSH.m_GetInputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);
@@ -1021,7 +1021,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same steps as add_GetMasterInput, storing the handler in m_SetModOutputDelegate.
 		/// </summary>
-		public void add_SetModOutput(IMyScriptObject_SetModOutputEventHandler a)
+		public void add_SetModOutput(IMyScriptObject_SetModOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1031,7 +1031,7 @@ namespace Melreren {
 				int dwCookie = 0;
 				m_ConnectionPoint.Advise(i_sh, out dwCookie);
 				i_sh.m_dwCookie = dwCookie;
-				i_sh.m_SetModOutputDelegate = a;
+				i_sh.m_SetModOutputDelegate = handler;
 				m_aEventSinkHelpers.Add(i_sh);
 			}
 			finally
@@ -1043,7 +1043,7 @@ namespace Melreren {
 		/// <summary>
 		/// Same rules as remove_GetMasterInput, matching on m_SetModOutputDelegate.
 		/// </summary>
-		public void remove_SetModOutput(IMyScriptObject_SetModOutputEventHandler a)
+		public void remove_SetModOutput(IMyScriptObject_SetModOutputEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1055,7 +1055,7 @@ namespace Melreren {
 					{
 						IMyScriptObject_SinkHelper aSH = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[aSinkHelperIndex];
 						if ((aSH.m_SetModOutputDelegate != null)
-							&& (aSH.m_SetModOutputDelegate.Equals(a)))
+							&& (aSH.m_SetModOutputDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(aSinkHelperIndex);
 							m_ConnectionPoint.Unadvise(aSH.m_dwCookie);

@@ -21,12 +21,12 @@ namespace Melreren
 		IDisposable
 	{
 		/// <summary>
-		/// Detaches the first sink helper whose IsDiameter delegate equals a. Equality is delegate
-		/// equality: the same target and method, or the same invocation list for a multicast
-		/// delegate. A delegate added twice takes two calls to remove. If a was never added, or
-		/// nothing is subscribed, nothing changes.
+		/// Detaches the first sink helper whose IsDiameter delegate equals handler. Equality is
+		/// delegate equality: the same target and method, or the same invocation list for a
+		/// multicast delegate. A delegate added twice takes two calls to remove. If handler was
+		/// never added, or nothing is subscribed, nothing changes.
 		/// </summary>
-		public void remove_IsDiameter(IMyScriptObject_IsDiameterEventHandler a)
+		public void remove_IsDiameter(IMyScriptObject_IsDiameterEventHandler handler)
 		{
 			// Locks on this instance, the same lock every add_ and remove_ method takes, so the
 			// list, the cookies and the connection point always change together. Any other code
@@ -50,7 +50,7 @@ namespace Melreren
 						// check skips helpers that belong to other events.
 						if (null != pSinkHelper.m_IsDiameterDelegate)
 						{
-							if (pSinkHelper.m_IsDiameterDelegate.Equals(a))
+							if (pSinkHelper.m_IsDiameterDelegate.Equals(handler))
 							{
 								// The helper leaves the list before Unadvise runs, so if Unadvise
 								// throws, the helper stays out of the list.
@@ -87,11 +87,11 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to ModGetInputWord. Every call makes a new sink helper and a separate
+		/// Subscribes handler to ModGetInputWord. Every call makes a new sink helper and a separate
 		/// connection, even for a delegate already subscribed. A delegate added twice is therefore
 		/// invoked twice and must be removed twice.
 		/// </summary>
-		public void add_ModGetInputWord(IMyScriptObject_ModGetInputWordEventHandler a)
+		public void add_ModGetInputWord(IMyScriptObject_ModGetInputWordEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -111,7 +111,7 @@ namespace Melreren
 				pSinkHelper.m_dwCookie = nCookie;
 				// The helper carries only this event's delegate. The remove_ loops rely on that to
 				// tell events apart.
-				pSinkHelper.m_ModGetInputWordDelegate = a;
+				pSinkHelper.m_ModGetInputWordDelegate = handler;
 				// Added only after Advise has succeeded.
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -123,7 +123,7 @@ namespace Melreren
 		/// <summary>
 		/// Works as remove_IsDiameter does, matching on the ModGetInputWord delegate.
 		/// </summary>
-		public void remove_ModGetInputWord(IMyScriptObject_ModGetInputWordEventHandler a)
+		public void remove_ModGetInputWord(IMyScriptObject_ModGetInputWordEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -137,7 +137,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_ModGetInputWordDelegate)
 						{
-							if (pSinkHelper.m_ModGetInputWordDelegate.Equals(a))
+							if (pSinkHelper.m_ModGetInputWordDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -159,10 +159,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to FillFromCoil, with one new connection per call as in
+		/// Subscribes handler to FillFromCoil, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_FillFromCoil(IMyScriptObject_FillFromCoilEventHandler a)
+		public void add_FillFromCoil(IMyScriptObject_FillFromCoilEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -175,7 +175,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_FillFromCoilDelegate = a;
+				pSinkHelper.m_FillFromCoilDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -187,7 +187,7 @@ namespace Melreren
 		/// Removes one FillFromCoil subscription as remove_IsDiameter does. The link is released
 		/// only when no subscriber of any event remains.
 		/// </summary>
-		public void remove_FillFromCoil(IMyScriptObject_FillFromCoilEventHandler a)
+		public void remove_FillFromCoil(IMyScriptObject_FillFromCoilEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -201,7 +201,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_FillFromCoilDelegate)
 						{
-							if (pSinkHelper.m_FillFromCoilDelegate.Equals(a))
+							if (pSinkHelper.m_FillFromCoilDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -223,10 +223,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to FillFromStatus, with one new connection per call as in
+		/// Subscribes handler to FillFromStatus, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_FillFromStatus(IMyScriptObject_FillFromStatusEventHandler a)
+		public void add_FillFromStatus(IMyScriptObject_FillFromStatusEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -239,7 +239,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_FillFromStatusDelegate = a;
+				pSinkHelper.m_FillFromStatusDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -250,7 +250,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one FillFromStatus subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_FillFromStatus(IMyScriptObject_FillFromStatusEventHandler a)
+		public void remove_FillFromStatus(IMyScriptObject_FillFromStatusEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -264,7 +264,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_FillFromStatusDelegate)
 						{
-							if (pSinkHelper.m_FillFromStatusDelegate.Equals(a))
+							if (pSinkHelper.m_FillFromStatusDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -286,10 +286,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to FillFromHolding, with one new connection per call as in
+		/// Subscribes handler to FillFromHolding, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_FillFromHolding(IMyScriptObject_FillFromHoldingEventHandler a)
+		public void add_FillFromHolding(IMyScriptObject_FillFromHoldingEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -302,7 +302,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_FillFromHoldingDelegate = a;
+				pSinkHelper.m_FillFromHoldingDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -313,7 +313,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one FillFromHolding subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_FillFromHolding(IMyScriptObject_FillFromHoldingEventHandler a)
+		public void remove_FillFromHolding(IMyScriptObject_FillFromHoldingEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -327,7 +327,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_FillFromHoldingDelegate)
 						{
-							if (pSinkHelper.m_FillFromHoldingDelegate.Equals(a))
+							if (pSinkHelper.m_FillFromHoldingDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -349,10 +349,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to FillFromInput, with one new connection per call as in
+		/// Subscribes handler to FillFromInput, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_FillFromInput(IMyScriptObject_FillFromInputEventHandler a)
+		public void add_FillFromInput(IMyScriptObject_FillFromInputEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -365,7 +365,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_FillFromInputDelegate = a;
+				pSinkHelper.m_FillFromInputDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -376,7 +376,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one FillFromInput subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_FillFromInput(IMyScriptObject_FillFromInputEventHandler a)
+		public void remove_FillFromInput(IMyScriptObject_FillFromInputEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -390,7 +390,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_FillFromInputDelegate)
 						{
-							if (pSinkHelper.m_FillFromInputDelegate.Equals(a))
+							if (pSinkHelper.m_FillFromInputDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -412,9 +412,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to GetModWord, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to GetModWord, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_GetModWord(IMyScriptObject_GetModWordEventHandler a)
+		public void add_GetModWord(IMyScriptObject_GetModWordEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -427,7 +428,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_GetModWordDelegate = a;
+				pSinkHelper.m_GetModWordDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -438,7 +439,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one GetModWord subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_GetModWord(IMyScriptObject_GetModWordEventHandler a)
+		public void remove_GetModWord(IMyScriptObject_GetModWordEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -452,7 +453,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_GetModWordDelegate)
 						{
-							if (pSinkHelper.m_GetModWordDelegate.Equals(a))
+							if (pSinkHelper.m_GetModWordDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -474,9 +475,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tMinDepth, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to tMinDepth, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tMinDepth(IMyScriptObject_tMinDepthEventHandler a)
+		public void add_tMinDepth(IMyScriptObject_tMinDepthEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -489,7 +491,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tMinDepthDelegate = a;
+				pSinkHelper.m_tMinDepthDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -500,7 +502,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tMinDepth subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tMinDepth(IMyScriptObject_tMinDepthEventHandler a)
+		public void remove_tMinDepth(IMyScriptObject_tMinDepthEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -514,7 +516,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tMinDepthDelegate)
 						{
-							if (pSinkHelper.m_tMinDepthDelegate.Equals(a))
+							if (pSinkHelper.m_tMinDepthDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -536,9 +538,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tGetCutType, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to tGetCutType, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tGetCutType(IMyScriptObject_tGetCutTypeEventHandler a)
+		public void add_tGetCutType(IMyScriptObject_tGetCutTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -551,7 +554,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tGetCutTypeDelegate = a;
+				pSinkHelper.m_tGetCutTypeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -562,7 +565,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tGetCutType subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tGetCutType(IMyScriptObject_tGetCutTypeEventHandler a)
+		public void remove_tGetCutType(IMyScriptObject_tGetCutTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -576,7 +579,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tGetCutTypeDelegate)
 						{
-							if (pSinkHelper.m_tGetCutTypeDelegate.Equals(a))
+							if (pSinkHelper.m_tGetCutTypeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -598,10 +601,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tGetInfeedType, with one new connection per call as in
+		/// Subscribes handler to tGetInfeedType, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tGetInfeedType(IMyScriptObject_tGetInfeedTypeEventHandler a)
+		public void add_tGetInfeedType(IMyScriptObject_tGetInfeedTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -614,7 +617,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tGetInfeedTypeDelegate = a;
+				pSinkHelper.m_tGetInfeedTypeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -625,7 +628,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tGetInfeedType subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tGetInfeedType(IMyScriptObject_tGetInfeedTypeEventHandler a)
+		public void remove_tGetInfeedType(IMyScriptObject_tGetInfeedTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -639,7 +642,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tGetInfeedTypeDelegate)
 						{
-							if (pSinkHelper.m_tGetInfeedTypeDelegate.Equals(a))
+							if (pSinkHelper.m_tGetInfeedTypeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -661,9 +664,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tSetCutType, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to tSetCutType, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tSetCutType(IMyScriptObject_tSetCutTypeEventHandler a)
+		public void add_tSetCutType(IMyScriptObject_tSetCutTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -676,7 +680,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tSetCutTypeDelegate = a;
+				pSinkHelper.m_tSetCutTypeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -687,7 +691,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tSetCutType subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tSetCutType(IMyScriptObject_tSetCutTypeEventHandler a)
+		public void remove_tSetCutType(IMyScriptObject_tSetCutTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -701,7 +705,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tSetCutTypeDelegate)
 						{
-							if (pSinkHelper.m_tSetCutTypeDelegate.Equals(a))
+							if (pSinkHelper.m_tSetCutTypeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -723,10 +727,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tSetInFeedType, with one new connection per call as in
+		/// Subscribes handler to tSetInFeedType, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tSetInFeedType(IMyScriptObject_tSetInFeedTypeEventHandler a)
+		public void add_tSetInFeedType(IMyScriptObject_tSetInFeedTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -739,7 +743,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tSetInFeedTypeDelegate = a;
+				pSinkHelper.m_tSetInFeedTypeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -750,7 +754,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tSetInFeedType subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tSetInFeedType(IMyScriptObject_tSetInFeedTypeEventHandler a)
+		public void remove_tSetInFeedType(IMyScriptObject_tSetInFeedTypeEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -764,7 +768,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tSetInFeedTypeDelegate)
 						{
-							if (pSinkHelper.m_tSetInFeedTypeDelegate.Equals(a))
+							if (pSinkHelper.m_tSetInFeedTypeDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -786,10 +790,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to OpenSubroutineFile, with one new connection per call as in
+		/// Subscribes handler to OpenSubroutineFile, with one new connection per call as in
 		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_OpenSubroutineFile(IMyScriptObject_OpenSubroutineFileEventHandler a)
+		public void add_OpenSubroutineFile(IMyScriptObject_OpenSubroutineFileEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -802,7 +806,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_OpenSubroutineFileDelegate = a;
+				pSinkHelper.m_OpenSubroutineFileDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -813,7 +817,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one OpenSubroutineFile subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_OpenSubroutineFile(IMyScriptObject_OpenSubroutineFileEventHandler a)
+		public void remove_OpenSubroutineFile(IMyScriptObject_OpenSubroutineFileEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -827,7 +831,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_OpenSubroutineFileDelegate)
 						{
-							if (pSinkHelper.m_OpenSubroutineFileDelegate.Equals(a))
+							if (pSinkHelper.m_OpenSubroutineFileDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -849,9 +853,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tZClear, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to tZClear, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tZClear(IMyScriptObject_tZClearEventHandler a)
+		public void add_tZClear(IMyScriptObject_tZClearEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -864,7 +869,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tZClearDelegate = a;
+				pSinkHelper.m_tZClearDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -875,7 +880,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tZClear subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tZClear(IMyScriptObject_tZClearEventHandler a)
+		public void remove_tZClear(IMyScriptObject_tZClearEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -889,7 +894,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tZClearDelegate)
 						{
-							if (pSinkHelper.m_tZClearDelegate.Equals(a))
+							if (pSinkHelper.m_tZClearDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -911,9 +916,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to FeedRate, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to FeedRate, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_FeedRate(IMyScriptObject_FeedRateEventHandler a)
+		public void add_FeedRate(IMyScriptObject_FeedRateEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -926,7 +932,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_FeedRateDelegate = a;
+				pSinkHelper.m_FeedRateDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -937,7 +943,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one FeedRate subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_FeedRate(IMyScriptObject_FeedRateEventHandler a)
+		public void remove_FeedRate(IMyScriptObject_FeedRateEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -951,7 +957,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_FeedRateDelegate)
 						{
-							if (pSinkHelper.m_FeedRateDelegate.Equals(a))
+							if (pSinkHelper.m_FeedRateDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -973,9 +979,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to tCutDepth, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to tCutDepth, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_tCutDepth(IMyScriptObject_tCutDepthEventHandler a)
+		public void add_tCutDepth(IMyScriptObject_tCutDepthEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -988,7 +995,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_tCutDepthDelegate = a;
+				pSinkHelper.m_tCutDepthDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -999,7 +1006,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one tCutDepth subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_tCutDepth(IMyScriptObject_tCutDepthEventHandler a)
+		public void remove_tCutDepth(IMyScriptObject_tCutDepthEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1013,7 +1020,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_tCutDepthDelegate)
 						{
-							if (pSinkHelper.m_tCutDepthDelegate.Equals(a))
+							if (pSinkHelper.m_tCutDepthDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -1035,9 +1042,10 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to FileName, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to FileName, with one new connection per call as in
+		/// add_ModGetInputWord.
 		/// </summary>
-		public void add_FileName(IMyScriptObject_FileNameEventHandler a)
+		public void add_FileName(IMyScriptObject_FileNameEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1050,7 +1058,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_FileNameDelegate = a;
+				pSinkHelper.m_FileNameDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -1061,7 +1069,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one FileName subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_FileName(IMyScriptObject_FileNameEventHandler a)
+		public void remove_FileName(IMyScriptObject_FileNameEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1075,7 +1083,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_FileNameDelegate)
 						{
-							if (pSinkHelper.m_FileNameDelegate.Equals(a))
+							if (pSinkHelper.m_FileNameDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -1097,9 +1105,9 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to MinX, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to MinX, with one new connection per call as in add_ModGetInputWord.
 		/// </summary>
-		public void add_MinX(IMyScriptObject_MinXEventHandler a)
+		public void add_MinX(IMyScriptObject_MinXEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1112,7 +1120,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_MinXDelegate = a;
+				pSinkHelper.m_MinXDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally
@@ -1123,7 +1131,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one MinX subscription as remove_IsDiameter does.
 		/// </summary>
-		public void remove_MinX(IMyScriptObject_MinXEventHandler a)
+		public void remove_MinX(IMyScriptObject_MinXEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1137,7 +1145,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper pSinkHelper = (IMyScriptObject_SinkHelper)(this.m_aEventSinkHelpers[i]);
 						if (null != pSinkHelper.m_MinXDelegate)
 						{
-							if (pSinkHelper.m_MinXDelegate.Equals(a))
+							if (pSinkHelper.m_MinXDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -1159,9 +1167,9 @@ namespace Melreren
 			}
 		}
 		/// <summary>
-		/// Subscribes a to MaxX, with one new connection per call as in add_ModGetInputWord.
+		/// Subscribes handler to MaxX, with one new connection per call as in add_ModGetInputWord.
 		/// </summary>
-		public void add_MaxX(IMyScriptObject_MaxXEventHandler a)
+		public void add_MaxX(IMyScriptObject_MaxXEventHandler handler)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1174,7 +1182,7 @@ namespace Melreren
 				int nCookie = 0;
 				this.m_ConnectionPoint.Advise(pSinkHelper, out nCookie);
 				pSinkHelper.m_dwCookie = nCookie;
-				pSinkHelper.m_MaxXDelegate = a;
+				pSinkHelper.m_MaxXDelegate = handler;
 				this.m_aEventSinkHelpers.Add(pSinkHelper);
 			}
 			finally

@@ -15,7 +15,7 @@ namespace Melreren
 		/// creates its own sink helper, so a handler added twice must be removed twice. If the list
 		/// is null, nothing is subscribed and the call returns without effect.
 		/// </summary>
-		public void remove_Speak(IMyScriptObject_SpeakEventHandler a)
+		public void remove_Speak(IMyScriptObject_SpeakEventHandler handler)
 		{
 			// Locking on this instance makes add and remove calls run one at a time, so the helper
 			// list, the connection point and the null-on-last-removal teardown are always seen
@@ -40,7 +40,7 @@ namespace Melreren
 					// Delegate equality compares the target and the method. A new delegate built
 					// from the same instance method on the same object therefore matches the one
 					// that was added.
-					if(sinkHelper.m_SpeakDelegate.Equals(a))
+					if(sinkHelper.m_SpeakDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						// The cookie saved at add time tells the connection point which advise to
@@ -70,7 +70,7 @@ namespace Melreren
 		/// Subscribes a ResetTHC handler. A new sink helper is advised on the connection point for
 		/// every handler added, so one advise cookie exists per handler, not per event.
 		/// </summary>
-		public void add_ResetTHC(IMyScriptObject_ResetTHCEventHandler a)
+		public void add_ResetTHC(IMyScriptObject_ResetTHCEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -88,7 +88,7 @@ namespace Melreren
 				// The cookie is kept on the helper because Unadvise needs this exact value to end
 				// this one subscription.
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_ResetTHCDelegate = a;
+				sinkHelper.m_ResetTHCDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -100,7 +100,7 @@ namespace Melreren
 		/// Removes one ResetTHC subscription. It follows the same rules as remove_Speak: first
 		/// match only, and the connection is torn down when the last helper of any event leaves.
 		/// </summary>
-		public void remove_ResetTHC(IMyScriptObject_ResetTHCEventHandler a)
+		public void remove_ResetTHC(IMyScriptObject_ResetTHCEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -116,7 +116,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_ResetTHCDelegate == null)
 						continue;
-					if(sinkHelper.m_ResetTHCDelegate.Equals(a))
+					if(sinkHelper.m_ResetTHCDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -140,7 +140,7 @@ namespace Melreren
 		/// Subscribes a GetParam handler, using the same lazy Init, per-handler advise and stored
 		/// cookie as the other add methods.
 		/// </summary>
-		public void add_GetParam(IMyScriptObject_GetParamEventHandler a)
+		public void add_GetParam(IMyScriptObject_GetParamEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -151,7 +151,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetParamDelegate = a;
+				sinkHelper.m_GetParamDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -163,7 +163,7 @@ namespace Melreren
 		/// Removes the first matching GetParam subscription. When it was the only helper left, the
 		/// connection point is also released.
 		/// </summary>
-		public void remove_GetParam(IMyScriptObject_GetParamEventHandler a)
+		public void remove_GetParam(IMyScriptObject_GetParamEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -176,7 +176,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetParamDelegate == null)
 						continue;
-					if(sinkHelper.m_GetParamDelegate.Equals(a))
+					if(sinkHelper.m_GetParamDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -197,7 +197,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetParam handler through its own advised sink helper.
 		/// </summary>
-		public void add_SetParam(IMyScriptObject_SetParamEventHandler a)
+		public void add_SetParam(IMyScriptObject_SetParamEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -208,7 +208,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_SetParamDelegate = a;
+				sinkHelper.m_SetParamDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -220,7 +220,7 @@ namespace Melreren
 		/// Removes the first matching SetParam subscription. A null list means there is nothing to
 		/// remove.
 		/// </summary>
-		public void remove_SetParam(IMyScriptObject_SetParamEventHandler a)
+		public void remove_SetParam(IMyScriptObject_SetParamEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -233,7 +233,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_SetParamDelegate == null)
 						continue;
-					if(sinkHelper.m_SetParamDelegate.Equals(a))
+					if(sinkHelper.m_SetParamDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -254,7 +254,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a setobj handler through its own advised sink helper.
 		/// </summary>
-		public void add_setobj(IMyScriptObject_setobjEventHandler a)
+		public void add_setobj(IMyScriptObject_setobjEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -265,7 +265,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_setobjDelegate = a;
+				sinkHelper.m_setobjDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -277,7 +277,7 @@ namespace Melreren
 		/// Removes the first matching setobj subscription, and releases the connection when it was
 		/// the last helper.
 		/// </summary>
-		public void remove_setobj(IMyScriptObject_setobjEventHandler a)
+		public void remove_setobj(IMyScriptObject_setobjEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -290,7 +290,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_setobjDelegate == null)
 						continue;
-					if(sinkHelper.m_setobjDelegate.Equals(a))
+					if(sinkHelper.m_setobjDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -311,7 +311,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetCurrentTol handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetCurrentTol(IMyScriptObject_GetCurrentTolEventHandler a)
+		public void add_GetCurrentTol(IMyScriptObject_GetCurrentTolEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -322,7 +322,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetCurrentTolDelegate = a;
+				sinkHelper.m_GetCurrentTolDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -334,7 +334,7 @@ namespace Melreren
 		/// Removes the first matching GetCurrentTol subscription, and releases the connection when
 		/// it was the last helper.
 		/// </summary>
-		public void remove_GetCurrentTol(IMyScriptObject_GetCurrentTolEventHandler a)
+		public void remove_GetCurrentTol(IMyScriptObject_GetCurrentTolEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -347,7 +347,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetCurrentTolDelegate == null)
 						continue;
-					if(sinkHelper.m_GetCurrentTolDelegate.Equals(a))
+					if(sinkHelper.m_GetCurrentTolDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -368,7 +368,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a DoOEMButton handler through its own advised sink helper.
 		/// </summary>
-		public void add_DoOEMButton(IMyScriptObject_DoOEMButtonEventHandler a)
+		public void add_DoOEMButton(IMyScriptObject_DoOEMButtonEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -379,7 +379,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_DoOEMButtonDelegate = a;
+				sinkHelper.m_DoOEMButtonDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -391,7 +391,7 @@ namespace Melreren
 		/// Removes the first matching DoOEMButton subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_DoOEMButton(IMyScriptObject_DoOEMButtonEventHandler a)
+		public void remove_DoOEMButton(IMyScriptObject_DoOEMButtonEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -404,7 +404,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_DoOEMButtonDelegate == null)
 						continue;
-					if(sinkHelper.m_DoOEMButtonDelegate.Equals(a))
+					if(sinkHelper.m_DoOEMButtonDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -425,7 +425,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a LoadRun handler through its own advised sink helper.
 		/// </summary>
-		public void add_LoadRun(IMyScriptObject_LoadRunEventHandler a)
+		public void add_LoadRun(IMyScriptObject_LoadRunEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -436,7 +436,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_LoadRunDelegate = a;
+				sinkHelper.m_LoadRunDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -448,7 +448,7 @@ namespace Melreren
 		/// Removes the first matching LoadRun subscription, and releases the connection when it was
 		/// the last helper.
 		/// </summary>
-		public void remove_LoadRun(IMyScriptObject_LoadRunEventHandler a)
+		public void remove_LoadRun(IMyScriptObject_LoadRunEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -461,7 +461,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_LoadRunDelegate == null)
 						continue;
-					if(sinkHelper.m_LoadRunDelegate.Equals(a))
+					if(sinkHelper.m_LoadRunDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -482,7 +482,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a DoButton handler through its own advised sink helper.
 		/// </summary>
-		public void add_DoButton(IMyScriptObject_DoButtonEventHandler a)
+		public void add_DoButton(IMyScriptObject_DoButtonEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -493,7 +493,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_DoButtonDelegate = a;
+				sinkHelper.m_DoButtonDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -505,7 +505,7 @@ namespace Melreren
 		/// Removes the first matching DoButton subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_DoButton(IMyScriptObject_DoButtonEventHandler a)
+		public void remove_DoButton(IMyScriptObject_DoButtonEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -518,7 +518,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_DoButtonDelegate == null)
 						continue;
-					if(sinkHelper.m_DoButtonDelegate.Equals(a))
+					if(sinkHelper.m_DoButtonDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -539,7 +539,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetLED handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetLED(IMyScriptObject_GetLEDEventHandler a)
+		public void add_GetLED(IMyScriptObject_GetLEDEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -550,7 +550,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetLEDDelegate = a;
+				sinkHelper.m_GetLEDDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -562,7 +562,7 @@ namespace Melreren
 		/// Removes the first matching GetLED subscription, and releases the connection when it was
 		/// the last helper.
 		/// </summary>
-		public void remove_GetLED(IMyScriptObject_GetLEDEventHandler a)
+		public void remove_GetLED(IMyScriptObject_GetLEDEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -575,7 +575,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetLEDDelegate == null)
 						continue;
-					if(sinkHelper.m_GetLEDDelegate.Equals(a))
+					if(sinkHelper.m_GetLEDDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -596,7 +596,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetOEMLed handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetOEMLed(IMyScriptObject_GetOEMLedEventHandler a)
+		public void add_GetOEMLed(IMyScriptObject_GetOEMLedEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -607,7 +607,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetOEMLedDelegate = a;
+				sinkHelper.m_GetOEMLedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -619,7 +619,7 @@ namespace Melreren
 		/// Removes the first matching GetOEMLed subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_GetOEMLed(IMyScriptObject_GetOEMLedEventHandler a)
+		public void remove_GetOEMLed(IMyScriptObject_GetOEMLedEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -632,7 +632,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetOEMLedDelegate == null)
 						continue;
-					if(sinkHelper.m_GetOEMLedDelegate.Equals(a))
+					if(sinkHelper.m_GetOEMLedDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -653,7 +653,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetOEMDRO handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetOEMDRO(IMyScriptObject_GetOEMDROEventHandler a)
+		public void add_GetOEMDRO(IMyScriptObject_GetOEMDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -664,7 +664,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetOEMDRODelegate = a;
+				sinkHelper.m_GetOEMDRODelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -676,7 +676,7 @@ namespace Melreren
 		/// Removes the first matching GetOEMDRO subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_GetOEMDRO(IMyScriptObject_GetOEMDROEventHandler a)
+		public void remove_GetOEMDRO(IMyScriptObject_GetOEMDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -689,7 +689,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetOEMDRODelegate == null)
 						continue;
-					if(sinkHelper.m_GetOEMDRODelegate.Equals(a))
+					if(sinkHelper.m_GetOEMDRODelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -710,7 +710,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetDRO handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetDRO(IMyScriptObject_GetDROEventHandler a)
+		public void add_GetDRO(IMyScriptObject_GetDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -721,7 +721,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetDRODelegate = a;
+				sinkHelper.m_GetDRODelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -733,7 +733,7 @@ namespace Melreren
 		/// Removes the first matching GetDRO subscription, and releases the connection when it was
 		/// the last helper.
 		/// </summary>
-		public void remove_GetDRO(IMyScriptObject_GetDROEventHandler a)
+		public void remove_GetDRO(IMyScriptObject_GetDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -746,7 +746,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetDRODelegate == null)
 						continue;
-					if(sinkHelper.m_GetDRODelegate.Equals(a))
+					if(sinkHelper.m_GetDRODelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -767,7 +767,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetDRO handler through its own advised sink helper.
 		/// </summary>
-		public void add_SetDRO(IMyScriptObject_SetDROEventHandler a)
+		public void add_SetDRO(IMyScriptObject_SetDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -778,7 +778,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_SetDRODelegate = a;
+				sinkHelper.m_SetDRODelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -790,7 +790,7 @@ namespace Melreren
 		/// Removes the first matching SetDRO subscription, and releases the connection when it was
 		/// the last helper.
 		/// </summary>
-		public void remove_SetDRO(IMyScriptObject_SetDROEventHandler a)
+		public void remove_SetDRO(IMyScriptObject_SetDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -803,7 +803,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_SetDRODelegate == null)
 						continue;
-					if(sinkHelper.m_SetDRODelegate.Equals(a))
+					if(sinkHelper.m_SetDRODelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -824,7 +824,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetOEMDRO handler through its own advised sink helper.
 		/// </summary>
-		public void add_SetOEMDRO(IMyScriptObject_SetOEMDROEventHandler a)
+		public void add_SetOEMDRO(IMyScriptObject_SetOEMDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -835,7 +835,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_SetOEMDRODelegate = a;
+				sinkHelper.m_SetOEMDRODelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -847,7 +847,7 @@ namespace Melreren
 		/// Removes the first matching SetOEMDRO subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_SetOEMDRO(IMyScriptObject_SetOEMDROEventHandler a)
+		public void remove_SetOEMDRO(IMyScriptObject_SetOEMDROEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -860,7 +860,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_SetOEMDRODelegate == null)
 						continue;
-					if(sinkHelper.m_SetOEMDRODelegate.Equals(a))
+					if(sinkHelper.m_SetOEMDRODelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -881,7 +881,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetCoord handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetCoord(IMyScriptObject_GetCoordEventHandler a)
+		public void add_GetCoord(IMyScriptObject_GetCoordEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -892,7 +892,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetCoordDelegate = a;
+				sinkHelper.m_GetCoordDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -904,7 +904,7 @@ namespace Melreren
 		/// Removes the first matching GetCoord subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_GetCoord(IMyScriptObject_GetCoordEventHandler a)
+		public void remove_GetCoord(IMyScriptObject_GetCoordEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -917,7 +917,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetCoordDelegate == null)
 						continue;
-					if(sinkHelper.m_GetCoordDelegate.Equals(a))
+					if(sinkHelper.m_GetCoordDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -938,7 +938,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetXCoor handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetXCoor(IMyScriptObject_GetXCoorEventHandler a)
+		public void add_GetXCoor(IMyScriptObject_GetXCoorEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -949,7 +949,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetXCoorDelegate = a;
+				sinkHelper.m_GetXCoorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -961,7 +961,7 @@ namespace Melreren
 		/// Removes the first matching GetXCoor subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_GetXCoor(IMyScriptObject_GetXCoorEventHandler a)
+		public void remove_GetXCoor(IMyScriptObject_GetXCoorEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -974,7 +974,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetXCoorDelegate == null)
 						continue;
-					if(sinkHelper.m_GetXCoorDelegate.Equals(a))
+					if(sinkHelper.m_GetXCoorDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -995,7 +995,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetYCoor handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetYCoor(IMyScriptObject_GetYCoorEventHandler a)
+		public void add_GetYCoor(IMyScriptObject_GetYCoorEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1006,7 +1006,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetYCoorDelegate = a;
+				sinkHelper.m_GetYCoorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -1018,7 +1018,7 @@ namespace Melreren
 		/// Removes the first matching GetYCoor subscription, and releases the connection when it
 		/// was the last helper.
 		/// </summary>
-		public void remove_GetYCoor(IMyScriptObject_GetYCoorEventHandler a)
+		public void remove_GetYCoor(IMyScriptObject_GetYCoorEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1031,7 +1031,7 @@ namespace Melreren
 					IMyScriptObject_SinkHelper sinkHelper = (IMyScriptObject_SinkHelper) m_aEventSinkHelpers[index];
 					if(sinkHelper.m_GetYCoorDelegate == null)
 						continue;
-					if(sinkHelper.m_GetYCoorDelegate.Equals(a))
+					if(sinkHelper.m_GetYCoorDelegate.Equals(handler))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1052,7 +1052,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetZCoor handler through its own advised sink helper.
 		/// </summary>
-		public void add_GetZCoor(IMyScriptObject_GetZCoorEventHandler a)
+		public void add_GetZCoor(IMyScriptObject_GetZCoorEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1063,7 +1063,7 @@ namespace Melreren
 				int dwCookie=0;
 				m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_GetZCoorDelegate = a;
+				sinkHelper.m_GetZCoorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally

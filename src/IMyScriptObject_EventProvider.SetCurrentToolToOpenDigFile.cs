@@ -7,7 +7,7 @@ namespace Melreren
 {
 	internal sealed partial class IMyScriptObject_EventProvider : IMyScriptObject_Event, IDisposable
 	{
-		public void remove_SetSafeZ(IMyScriptObject_SetSafeZEventHandler a)
+		public void remove_SetSafeZ(IMyScriptObject_SetSafeZEventHandler handler)
 		{
 			// Every add and remove locks this instance, so the list and connection point change
 			// together. Without the lock, a concurrent add could Advise on a connection point that
@@ -26,7 +26,7 @@ namespace Melreren
 						// Matching uses delegate Equals, so a handler must be removed with an
 						// equal delegate. Only the first matching helper is removed. A handler
 						// added twice needs two removals.
-						if (iMyScriptObject_SinkHelper.m_SetSafeZDelegate != null && iMyScriptObject_SinkHelper.m_SetSafeZDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_SetSafeZDelegate != null && iMyScriptObject_SinkHelper.m_SetSafeZDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							// Unadvise takes the cookie that Advise returned when this helper was
@@ -57,7 +57,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_SetCurrentTool(IMyScriptObject_SetCurrentToolEventHandler a)
+		public void add_SetCurrentTool(IMyScriptObject_SetCurrentToolEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -78,7 +78,7 @@ namespace Melreren
 				// so every stored helper has a valid cookie to Unadvise with.
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_SetCurrentToolDelegate = a;
+				iMyScriptObject_SinkHelper.m_SetCurrentToolDelegate = handler;
 				// The list is assumed non-null here because Init runs whenever the connection
 				// point is null, and both are cleared together on the last removal.
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
@@ -89,7 +89,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_SetCurrentTool(IMyScriptObject_SetCurrentToolEventHandler a)
+		public void remove_SetCurrentTool(IMyScriptObject_SetCurrentToolEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -102,7 +102,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// The null check skips helpers registered for other events, since they
 						// share one list and leave this delegate field unset.
-						if (iMyScriptObject_SinkHelper.m_SetCurrentToolDelegate != null && iMyScriptObject_SinkHelper.m_SetCurrentToolDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_SetCurrentToolDelegate != null && iMyScriptObject_SinkHelper.m_SetCurrentToolDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -125,7 +125,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_GetSelectedTool(IMyScriptObject_GetSelectedToolEventHandler a)
+		public void add_GetSelectedTool(IMyScriptObject_GetSelectedToolEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -140,7 +140,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_GetSelectedToolDelegate = a;
+				iMyScriptObject_SinkHelper.m_GetSelectedToolDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -149,7 +149,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_GetSelectedTool(IMyScriptObject_GetSelectedToolEventHandler a)
+		public void remove_GetSelectedTool(IMyScriptObject_GetSelectedToolEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -163,7 +163,7 @@ namespace Melreren
 						// Helpers for GetSelectedTool sit in the same list as all other events.
 						// Only entries whose GetSelectedTool delegate equals the argument can
 						// match.
-						if (iMyScriptObject_SinkHelper.m_GetSelectedToolDelegate != null && iMyScriptObject_SinkHelper.m_GetSelectedToolDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_GetSelectedToolDelegate != null && iMyScriptObject_SinkHelper.m_GetSelectedToolDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -184,7 +184,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_GetToolChangeStart(IMyScriptObject_GetToolChangeStartEventHandler a)
+		public void add_GetToolChangeStart(IMyScriptObject_GetToolChangeStartEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -199,7 +199,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_GetToolChangeStartDelegate = a;
+				iMyScriptObject_SinkHelper.m_GetToolChangeStartDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -208,7 +208,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_GetToolChangeStart(IMyScriptObject_GetToolChangeStartEventHandler a)
+		public void remove_GetToolChangeStart(IMyScriptObject_GetToolChangeStartEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -219,7 +219,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (iMyScriptObject_SinkHelper.m_GetToolChangeStartDelegate != null && iMyScriptObject_SinkHelper.m_GetToolChangeStartDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_GetToolChangeStartDelegate != null && iMyScriptObject_SinkHelper.m_GetToolChangeStartDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							// Unadvise runs after RemoveAt. If it throws, the helper is already
@@ -242,7 +242,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_StraightTraverse(IMyScriptObject_StraightTraverseEventHandler a)
+		public void add_StraightTraverse(IMyScriptObject_StraightTraverseEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -257,7 +257,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_StraightTraverseDelegate = a;
+				iMyScriptObject_SinkHelper.m_StraightTraverseDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -266,7 +266,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_StraightTraverse(IMyScriptObject_StraightTraverseEventHandler a)
+		public void remove_StraightTraverse(IMyScriptObject_StraightTraverseEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -279,7 +279,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// The first equal delegate wins. Later duplicates stay subscribed until
 						// removed separately.
-						if (iMyScriptObject_SinkHelper.m_StraightTraverseDelegate != null && iMyScriptObject_SinkHelper.m_StraightTraverseDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_StraightTraverseDelegate != null && iMyScriptObject_SinkHelper.m_StraightTraverseDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -303,7 +303,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_ToolLengthOffset(IMyScriptObject_ToolLengthOffsetEventHandler a)
+		public void add_ToolLengthOffset(IMyScriptObject_ToolLengthOffsetEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -318,7 +318,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_ToolLengthOffsetDelegate = a;
+				iMyScriptObject_SinkHelper.m_ToolLengthOffsetDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -327,7 +327,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_ToolLengthOffset(IMyScriptObject_ToolLengthOffsetEventHandler a)
+		public void remove_ToolLengthOffset(IMyScriptObject_ToolLengthOffsetEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -340,7 +340,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// A helper with a null ToolLengthOffset delegate belongs to another event
 						// and is skipped.
-						if (iMyScriptObject_SinkHelper.m_ToolLengthOffsetDelegate != null && iMyScriptObject_SinkHelper.m_ToolLengthOffsetDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_ToolLengthOffsetDelegate != null && iMyScriptObject_SinkHelper.m_ToolLengthOffsetDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -361,7 +361,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_CommandedFeed(IMyScriptObject_CommandedFeedEventHandler a)
+		public void add_CommandedFeed(IMyScriptObject_CommandedFeedEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -376,7 +376,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_CommandedFeedDelegate = a;
+				iMyScriptObject_SinkHelper.m_CommandedFeedDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -385,7 +385,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_CommandedFeed(IMyScriptObject_CommandedFeedEventHandler a)
+		public void remove_CommandedFeed(IMyScriptObject_CommandedFeedEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -398,7 +398,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// The removal scans helpers in the order they were added. Among equal
 						// delegates, the oldest subscription is detached first.
-						if (iMyScriptObject_SinkHelper.m_CommandedFeedDelegate != null && iMyScriptObject_SinkHelper.m_CommandedFeedDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_CommandedFeedDelegate != null && iMyScriptObject_SinkHelper.m_CommandedFeedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -419,7 +419,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_SetFeedRate(IMyScriptObject_SetFeedRateEventHandler a)
+		public void add_SetFeedRate(IMyScriptObject_SetFeedRateEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -434,7 +434,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_SetFeedRateDelegate = a;
+				iMyScriptObject_SinkHelper.m_SetFeedRateDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -443,7 +443,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_SetFeedRate(IMyScriptObject_SetFeedRateEventHandler a)
+		public void remove_SetFeedRate(IMyScriptObject_SetFeedRateEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -456,7 +456,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// Only the SetFeedRate field is compared. Equal delegates registered for
 						// another event are not touched.
-						if (iMyScriptObject_SinkHelper.m_SetFeedRateDelegate != null && iMyScriptObject_SinkHelper.m_SetFeedRateDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_SetFeedRateDelegate != null && iMyScriptObject_SinkHelper.m_SetFeedRateDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -477,7 +477,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_ActivateSignal(IMyScriptObject_ActivateSignalEventHandler a)
+		public void add_ActivateSignal(IMyScriptObject_ActivateSignalEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -491,7 +491,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_ActivateSignalDelegate = a;
+				iMyScriptObject_SinkHelper.m_ActivateSignalDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -500,7 +500,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_ActivateSignal(IMyScriptObject_ActivateSignalEventHandler a)
+		public void remove_ActivateSignal(IMyScriptObject_ActivateSignalEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -513,7 +513,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// If no helper matches, the loop ends without changes and the connection
 						// point stays as it was.
-						if (iMyScriptObject_SinkHelper.m_ActivateSignalDelegate != null && iMyScriptObject_SinkHelper.m_ActivateSignalDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_ActivateSignalDelegate != null && iMyScriptObject_SinkHelper.m_ActivateSignalDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -534,7 +534,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_IsActive(IMyScriptObject_IsActiveEventHandler a)
+		public void add_IsActive(IMyScriptObject_IsActiveEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -549,7 +549,7 @@ namespace Melreren
 				// delegate stored on this helper.
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_IsActiveDelegate = a;
+				iMyScriptObject_SinkHelper.m_IsActiveDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -558,7 +558,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_IsActive(IMyScriptObject_IsActiveEventHandler a)
+		public void remove_IsActive(IMyScriptObject_IsActiveEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -569,7 +569,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (iMyScriptObject_SinkHelper.m_IsActiveDelegate != null && iMyScriptObject_SinkHelper.m_IsActiveDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_IsActiveDelegate != null && iMyScriptObject_SinkHelper.m_IsActiveDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -592,7 +592,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_DeActivateSignal(IMyScriptObject_DeActivateSignalEventHandler a)
+		public void add_DeActivateSignal(IMyScriptObject_DeActivateSignalEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -607,7 +607,7 @@ namespace Melreren
 				// allows the matching remove to Unadvise.
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_DeActivateSignalDelegate = a;
+				iMyScriptObject_SinkHelper.m_DeActivateSignalDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -616,7 +616,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_DeActivateSignal(IMyScriptObject_DeActivateSignalEventHandler a)
+		public void remove_DeActivateSignal(IMyScriptObject_DeActivateSignalEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -629,7 +629,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// Matching depends on delegate equality. A fresh delegate over the same
 						// method and target compares equal.
-						if (iMyScriptObject_SinkHelper.m_DeActivateSignalDelegate != null && iMyScriptObject_SinkHelper.m_DeActivateSignalDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_DeActivateSignalDelegate != null && iMyScriptObject_SinkHelper.m_DeActivateSignalDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -650,7 +650,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_SystemWaitFor(IMyScriptObject_SystemWaitForEventHandler a)
+		public void add_SystemWaitFor(IMyScriptObject_SystemWaitForEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -665,7 +665,7 @@ namespace Melreren
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
 				// The delegate is set after Advise succeeds, so the helper is fully populated
 				// before it joins the list.
-				iMyScriptObject_SinkHelper.m_SystemWaitForDelegate = a;
+				iMyScriptObject_SinkHelper.m_SystemWaitForDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -674,7 +674,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_SystemWaitFor(IMyScriptObject_SystemWaitForEventHandler a)
+		public void remove_SystemWaitFor(IMyScriptObject_SystemWaitForEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -686,7 +686,7 @@ namespace Melreren
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// Helpers for SystemWaitFor are found by a linear scan of the shared list.
-						if (iMyScriptObject_SinkHelper.m_SystemWaitForDelegate != null && iMyScriptObject_SinkHelper.m_SystemWaitForDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_SystemWaitForDelegate != null && iMyScriptObject_SinkHelper.m_SystemWaitForDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -707,7 +707,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_Param1(IMyScriptObject_Param1EventHandler a)
+		public void add_Param1(IMyScriptObject_Param1EventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -722,7 +722,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_Param1Delegate = a;
+				iMyScriptObject_SinkHelper.m_Param1Delegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -731,7 +731,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_Param1(IMyScriptObject_Param1EventHandler a)
+		public void remove_Param1(IMyScriptObject_Param1EventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -744,7 +744,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// Only a non-null Param1 delegate is compared, which keeps Equals from
 						// running on fields of helpers for other events.
-						if (iMyScriptObject_SinkHelper.m_Param1Delegate != null && iMyScriptObject_SinkHelper.m_Param1Delegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_Param1Delegate != null && iMyScriptObject_SinkHelper.m_Param1Delegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -765,7 +765,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_Param2(IMyScriptObject_Param2EventHandler a)
+		public void add_Param2(IMyScriptObject_Param2EventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -780,7 +780,7 @@ namespace Melreren
 				// sinks as there are live subscriptions.
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_Param2Delegate = a;
+				iMyScriptObject_SinkHelper.m_Param2Delegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -789,7 +789,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_Param2(IMyScriptObject_Param2EventHandler a)
+		public void remove_Param2(IMyScriptObject_Param2EventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -800,7 +800,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (iMyScriptObject_SinkHelper.m_Param2Delegate != null && iMyScriptObject_SinkHelper.m_Param2Delegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_Param2Delegate != null && iMyScriptObject_SinkHelper.m_Param2Delegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -823,7 +823,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_Param3(IMyScriptObject_Param3EventHandler a)
+		public void add_Param3(IMyScriptObject_Param3EventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -838,7 +838,7 @@ namespace Melreren
 				// and no helper is stored.
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_Param3Delegate = a;
+				iMyScriptObject_SinkHelper.m_Param3Delegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -847,7 +847,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_Param3(IMyScriptObject_Param3EventHandler a)
+		public void remove_Param3(IMyScriptObject_Param3EventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -859,7 +859,7 @@ namespace Melreren
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// The first matching Param3 helper is removed and the scan stops.
-						if (iMyScriptObject_SinkHelper.m_Param3Delegate != null && iMyScriptObject_SinkHelper.m_Param3Delegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_Param3Delegate != null && iMyScriptObject_SinkHelper.m_Param3Delegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -880,7 +880,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_VerifyAxis(IMyScriptObject_VerifyAxisEventHandler a)
+		public void add_VerifyAxis(IMyScriptObject_VerifyAxisEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -895,7 +895,7 @@ namespace Melreren
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
 				// The helper holds only the VerifyAxis delegate. Its other delegate fields are
 				// left null.
-				iMyScriptObject_SinkHelper.m_VerifyAxisDelegate = a;
+				iMyScriptObject_SinkHelper.m_VerifyAxisDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -904,7 +904,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_VerifyAxis(IMyScriptObject_VerifyAxisEventHandler a)
+		public void remove_VerifyAxis(IMyScriptObject_VerifyAxisEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -915,7 +915,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (iMyScriptObject_SinkHelper.m_VerifyAxisDelegate != null && iMyScriptObject_SinkHelper.m_VerifyAxisDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_VerifyAxisDelegate != null && iMyScriptObject_SinkHelper.m_VerifyAxisDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							// This detaches only the VerifyAxis subscription identified by this
@@ -938,7 +938,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_GetVar(IMyScriptObject_GetVarEventHandler a)
+		public void add_GetVar(IMyScriptObject_GetVarEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -953,7 +953,7 @@ namespace Melreren
 				// already open.
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_GetVarDelegate = a;
+				iMyScriptObject_SinkHelper.m_GetVarDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -962,7 +962,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_GetVar(IMyScriptObject_GetVarEventHandler a)
+		public void remove_GetVar(IMyScriptObject_GetVarEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -975,7 +975,7 @@ namespace Melreren
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
 						// Removing a GetVar handler that is not present leaves the list and
 						// connection unchanged.
-						if (iMyScriptObject_SinkHelper.m_GetVarDelegate != null && iMyScriptObject_SinkHelper.m_GetVarDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_GetVarDelegate != null && iMyScriptObject_SinkHelper.m_GetVarDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -996,7 +996,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_SetVar(IMyScriptObject_SetVarEventHandler a)
+		public void add_SetVar(IMyScriptObject_SetVarEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1011,7 +1011,7 @@ namespace Melreren
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
 				// The SetVar delegate is attached to a helper that is already advised. The helper
 				// is added to the list in the next step.
-				iMyScriptObject_SinkHelper.m_SetVarDelegate = a;
+				iMyScriptObject_SinkHelper.m_SetVarDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally
@@ -1020,7 +1020,7 @@ namespace Melreren
 			}
 		}
 
-		public void remove_SetVar(IMyScriptObject_SetVarEventHandler a)
+		public void remove_SetVar(IMyScriptObject_SetVarEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1031,7 +1031,7 @@ namespace Melreren
 					for (int i = 0; i < count; i++)
 					{
 						IMyScriptObject_SinkHelper iMyScriptObject_SinkHelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-						if (iMyScriptObject_SinkHelper.m_SetVarDelegate != null && iMyScriptObject_SinkHelper.m_SetVarDelegate.Equals(a))
+						if (iMyScriptObject_SinkHelper.m_SetVarDelegate != null && iMyScriptObject_SinkHelper.m_SetVarDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(iMyScriptObject_SinkHelper.m_dwCookie);
@@ -1054,7 +1054,7 @@ namespace Melreren
 			}
 		}
 
-		public void add_OpenDigFile(IMyScriptObject_OpenDigFileEventHandler a)
+		public void add_OpenDigFile(IMyScriptObject_OpenDigFileEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -1069,7 +1069,7 @@ namespace Melreren
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(iMyScriptObject_SinkHelper, out pdwCookie);
 				iMyScriptObject_SinkHelper.m_dwCookie = pdwCookie;
-				iMyScriptObject_SinkHelper.m_OpenDigFileDelegate = a;
+				iMyScriptObject_SinkHelper.m_OpenDigFileDelegate = handler;
 				m_aEventSinkHelpers.Add(iMyScriptObject_SinkHelper);
 			}
 			finally

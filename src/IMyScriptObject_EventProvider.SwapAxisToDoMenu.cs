@@ -9,7 +9,7 @@ namespace Melreren {
       /// Each call opens its own COM connection with a new sink helper. Adding the same handler
       /// twice gives two connections and two callbacks per event until both are removed.
       /// </summary>
-      public void add_SwapAxis(IMyScriptObject_SwapAxisEventHandler a) {
+      public void add_SwapAxis(IMyScriptObject_SwapAxisEventHandler handler) {
          // Locking on the provider serializes every add and remove, because they all share the
          // connection point and the helper list.
          lock(this) {
@@ -25,7 +25,7 @@ namespace Melreren {
             helper.m_dwCookie = cookie;
             // A helper holds the delegate for one event only and its other delegate fields stay
             // null, which is why every remove tests for null before comparing.
-            helper.m_SwapAxisDelegate = a;
+            helper.m_SwapAxisDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -34,7 +34,7 @@ namespace Melreren {
       /// Removes the first helper whose SwapAxis delegate equals the given one. A handler that was
       /// never added, or a call after everything was released, changes nothing.
       /// </summary>
-      public void remove_SwapAxis(IMyScriptObject_SwapAxisEventHandler a) {
+      public void remove_SwapAxis(IMyScriptObject_SwapAxisEventHandler handler) {
          lock(this) {
             // A null list means no handler of any event is attached, so there is nothing to
             // unadvise.
@@ -44,7 +44,7 @@ namespace Melreren {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
                // Delegate equality compares target and method, so a separately created delegate
                // for the same method on the same object still matches.
-               if (null != helper.m_SwapAxisDelegate && true == helper.m_SwapAxisDelegate.Equals(a)) {
+               if (null != helper.m_SwapAxisDelegate && true == helper.m_SwapAxisDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   // The list is shared by all events and len is its count before RemoveAt, so len
@@ -69,14 +69,14 @@ namespace Melreren {
       /// Same pattern as add_SwapAxis: one new connection per call, holding only the ResetAxisSwap
       /// delegate.
       /// </summary>
-      public void add_ResetAxisSwap(IMyScriptObject_ResetAxisSwapEventHandler a) {
+      public void add_ResetAxisSwap(IMyScriptObject_ResetAxisSwapEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_ResetAxisSwapDelegate = a;
+            helper.m_ResetAxisSwapDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -85,13 +85,13 @@ namespace Melreren {
       /// Same as remove_SwapAxis for ResetAxisSwap. The connection point goes only when the shared
       /// list empties.
       /// </summary>
-      public void remove_ResetAxisSwap(IMyScriptObject_ResetAxisSwapEventHandler a) {
+      public void remove_ResetAxisSwap(IMyScriptObject_ResetAxisSwapEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_ResetAxisSwapDelegate && true == helper.m_ResetAxisSwapDelegate.Equals(a)) {
+               if (null != helper.m_ResetAxisSwapDelegate && true == helper.m_ResetAxisSwapDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -108,14 +108,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the SetFormula delegate.
       /// </summary>
-      public void add_SetFormula(IMyScriptObject_SetFormulaEventHandler a) {
+      public void add_SetFormula(IMyScriptObject_SetFormulaEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_SetFormulaDelegate = a;
+            helper.m_SetFormulaDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -124,13 +124,13 @@ namespace Melreren {
       /// Removes one matching SetFormula helper. Release happens only when no helper of any event
       /// remains.
       /// </summary>
-      public void remove_SetFormula(IMyScriptObject_SetFormulaEventHandler a) {
+      public void remove_SetFormula(IMyScriptObject_SetFormulaEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetFormulaDelegate && true == helper.m_SetFormulaDelegate.Equals(a)) {
+               if (null != helper.m_SetFormulaDelegate && true == helper.m_SetFormulaDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -147,14 +147,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the IsProbing delegate.
       /// </summary>
-      public void add_IsProbing(IMyScriptObject_IsProbingEventHandler a) {
+      public void add_IsProbing(IMyScriptObject_IsProbingEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_IsProbingDelegate = a;
+            helper.m_IsProbingDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -162,13 +162,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching IsProbing helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_IsProbing(IMyScriptObject_IsProbingEventHandler a) {
+      public void remove_IsProbing(IMyScriptObject_IsProbingEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_IsProbingDelegate && true == helper.m_IsProbingDelegate.Equals(a)) {
+               if (null != helper.m_IsProbingDelegate && true == helper.m_IsProbingDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -185,14 +185,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the GetInBit delegate.
       /// </summary>
-      public void add_GetInBit(IMyScriptObject_GetInBitEventHandler a) {
+      public void add_GetInBit(IMyScriptObject_GetInBitEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_GetInBitDelegate = a;
+            helper.m_GetInBitDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -200,13 +200,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching GetInBit helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_GetInBit(IMyScriptObject_GetInBitEventHandler a) {
+      public void remove_GetInBit(IMyScriptObject_GetInBitEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_GetInBitDelegate && true == helper.m_GetInBitDelegate.Equals(a)) {
+               if (null != helper.m_GetInBitDelegate && true == helper.m_GetInBitDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -223,14 +223,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the SetOutBit delegate.
       /// </summary>
-      public void add_SetOutBit(IMyScriptObject_SetOutBitEventHandler a) {
+      public void add_SetOutBit(IMyScriptObject_SetOutBitEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_SetOutBitDelegate = a;
+            helper.m_SetOutBitDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -238,13 +238,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching SetOutBit helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_SetOutBit(IMyScriptObject_SetOutBitEventHandler a) {
+      public void remove_SetOutBit(IMyScriptObject_SetOutBitEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetOutBitDelegate && true == helper.m_SetOutBitDelegate.Equals(a)) {
+               if (null != helper.m_SetOutBitDelegate && true == helper.m_SetOutBitDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -261,14 +261,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the ResetOutBit delegate.
       /// </summary>
-      public void add_ResetOutBit(IMyScriptObject_ResetOutBitEventHandler a) {
+      public void add_ResetOutBit(IMyScriptObject_ResetOutBitEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_ResetOutBitDelegate = a;
+            helper.m_ResetOutBitDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -277,13 +277,13 @@ namespace Melreren {
       /// Removes one matching ResetOutBit helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_ResetOutBit(IMyScriptObject_ResetOutBitEventHandler a) {
+      public void remove_ResetOutBit(IMyScriptObject_ResetOutBitEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_ResetOutBitDelegate && true == helper.m_ResetOutBitDelegate.Equals(a)) {
+               if (null != helper.m_ResetOutBitDelegate && true == helper.m_ResetOutBitDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -300,14 +300,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the SetProbeActive delegate.
       /// </summary>
-      public void add_SetProbeActive(IMyScriptObject_SetProbeActiveEventHandler a) {
+      public void add_SetProbeActive(IMyScriptObject_SetProbeActiveEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_SetProbeActiveDelegate = a;
+            helper.m_SetProbeActiveDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -316,13 +316,13 @@ namespace Melreren {
       /// Removes one matching SetProbeActive helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_SetProbeActive(IMyScriptObject_SetProbeActiveEventHandler a) {
+      public void remove_SetProbeActive(IMyScriptObject_SetProbeActiveEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetProbeActiveDelegate && true == helper.m_SetProbeActiveDelegate.Equals(a)) {
+               if (null != helper.m_SetProbeActiveDelegate && true == helper.m_SetProbeActiveDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -339,14 +339,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the StartVideo delegate.
       /// </summary>
-      public void add_StartVideo(IMyScriptObject_StartVideoEventHandler a) {
+      public void add_StartVideo(IMyScriptObject_StartVideoEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_StartVideoDelegate = a;
+            helper.m_StartVideoDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -354,13 +354,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching StartVideo helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_StartVideo(IMyScriptObject_StartVideoEventHandler a) {
+      public void remove_StartVideo(IMyScriptObject_StartVideoEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_StartVideoDelegate && true == helper.m_StartVideoDelegate.Equals(a)) {
+               if (null != helper.m_StartVideoDelegate && true == helper.m_StartVideoDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -377,14 +377,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the VBTest delegate.
       /// </summary>
-      public void add_VBTest(IMyScriptObject_VBTestEventHandler a) {
+      public void add_VBTest(IMyScriptObject_VBTestEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_VBTestDelegate = a;
+            helper.m_VBTestDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -392,13 +392,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching VBTest helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_VBTest(IMyScriptObject_VBTestEventHandler a) {
+      public void remove_VBTest(IMyScriptObject_VBTestEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_VBTestDelegate && true == helper.m_VBTestDelegate.Equals(a)) {
+               if (null != helper.m_VBTestDelegate && true == helper.m_VBTestDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -415,14 +415,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the StartTHC delegate.
       /// </summary>
-      public void add_StartTHC(IMyScriptObject_StartTHCEventHandler a) {
+      public void add_StartTHC(IMyScriptObject_StartTHCEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_StartTHCDelegate = a;
+            helper.m_StartTHCDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -430,13 +430,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching StartTHC helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_StartTHC(IMyScriptObject_StartTHCEventHandler a) {
+      public void remove_StartTHC(IMyScriptObject_StartTHCEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_StartTHCDelegate && true == helper.m_StartTHCDelegate.Equals(a)) {
+               if (null != helper.m_StartTHCDelegate && true == helper.m_StartTHCDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -453,14 +453,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the EndTHC delegate.
       /// </summary>
-      public void add_EndTHC(IMyScriptObject_EndTHCEventHandler a) {
+      public void add_EndTHC(IMyScriptObject_EndTHCEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_EndTHCDelegate = a;
+            helper.m_EndTHCDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -468,13 +468,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching EndTHC helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_EndTHC(IMyScriptObject_EndTHCEventHandler a) {
+      public void remove_EndTHC(IMyScriptObject_EndTHCEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_EndTHCDelegate && true == helper.m_EndTHCDelegate.Equals(a)) {
+               if (null != helper.m_EndTHCDelegate && true == helper.m_EndTHCDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -491,14 +491,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the CoupleSlave delegate.
       /// </summary>
-      public void add_CoupleSlave(IMyScriptObject_CoupleSlaveEventHandler a) {
+      public void add_CoupleSlave(IMyScriptObject_CoupleSlaveEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_CoupleSlaveDelegate = a;
+            helper.m_CoupleSlaveDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -507,13 +507,13 @@ namespace Melreren {
       /// Removes one matching CoupleSlave helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_CoupleSlave(IMyScriptObject_CoupleSlaveEventHandler a) {
+      public void remove_CoupleSlave(IMyScriptObject_CoupleSlaveEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_CoupleSlaveDelegate && true == helper.m_CoupleSlaveDelegate.Equals(a)) {
+               if (null != helper.m_CoupleSlaveDelegate && true == helper.m_CoupleSlaveDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -530,14 +530,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the GetToolParam delegate.
       /// </summary>
-      public void add_GetToolParam(IMyScriptObject_GetToolParamEventHandler a) {
+      public void add_GetToolParam(IMyScriptObject_GetToolParamEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_GetToolParamDelegate = a;
+            helper.m_GetToolParamDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -546,13 +546,13 @@ namespace Melreren {
       /// Removes one matching GetToolParam helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_GetToolParam(IMyScriptObject_GetToolParamEventHandler a) {
+      public void remove_GetToolParam(IMyScriptObject_GetToolParamEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_GetToolParamDelegate && true == helper.m_GetToolParamDelegate.Equals(a)) {
+               if (null != helper.m_GetToolParamDelegate && true == helper.m_GetToolParamDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -569,14 +569,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the SetToolParam delegate.
       /// </summary>
-      public void add_SetToolParam(IMyScriptObject_SetToolParamEventHandler a) {
+      public void add_SetToolParam(IMyScriptObject_SetToolParamEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_SetToolParamDelegate = a;
+            helper.m_SetToolParamDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -585,13 +585,13 @@ namespace Melreren {
       /// Removes one matching SetToolParam helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_SetToolParam(IMyScriptObject_SetToolParamEventHandler a) {
+      public void remove_SetToolParam(IMyScriptObject_SetToolParamEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetToolParamDelegate && true == helper.m_SetToolParamDelegate.Equals(a)) {
+               if (null != helper.m_SetToolParamDelegate && true == helper.m_SetToolParamDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -608,14 +608,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the SetProbeState delegate.
       /// </summary>
-      public void add_SetProbeState(IMyScriptObject_SetProbeStateEventHandler a) {
+      public void add_SetProbeState(IMyScriptObject_SetProbeStateEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_SetProbeStateDelegate = a;
+            helper.m_SetProbeStateDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -624,13 +624,13 @@ namespace Melreren {
       /// Removes one matching SetProbeState helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_SetProbeState(IMyScriptObject_SetProbeStateEventHandler a) {
+      public void remove_SetProbeState(IMyScriptObject_SetProbeStateEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetProbeStateDelegate && true == helper.m_SetProbeStateDelegate.Equals(a)) {
+               if (null != helper.m_SetProbeStateDelegate && true == helper.m_SetProbeStateDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -647,14 +647,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the GetMainFolder delegate.
       /// </summary>
-      public void add_GetMainFolder(IMyScriptObject_GetMainFolderEventHandler a) {
+      public void add_GetMainFolder(IMyScriptObject_GetMainFolderEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_GetMainFolderDelegate = a;
+            helper.m_GetMainFolderDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -663,13 +663,13 @@ namespace Melreren {
       /// Removes one matching GetMainFolder helper. Release happens only when the shared list
       /// empties.
       /// </summary>
-      public void remove_GetMainFolder(IMyScriptObject_GetMainFolderEventHandler a) {
+      public void remove_GetMainFolder(IMyScriptObject_GetMainFolderEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_GetMainFolderDelegate && true == helper.m_GetMainFolderDelegate.Equals(a)) {
+               if (null != helper.m_GetMainFolderDelegate && true == helper.m_GetMainFolderDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -686,14 +686,14 @@ namespace Melreren {
       /// <summary>
       /// One new connection per call, holding only the DoMenu delegate.
       /// </summary>
-      public void add_DoMenu(IMyScriptObject_DoMenuEventHandler a) {
+      public void add_DoMenu(IMyScriptObject_DoMenuEventHandler handler) {
          lock(this) {
             if (null == m_ConnectionPoint) Init();
             IMyScriptObject_SinkHelper helper = new IMyScriptObject_SinkHelper();
             int cookie = 0;
             m_ConnectionPoint.Advise(helper, out cookie);
             helper.m_dwCookie = cookie;
-            helper.m_DoMenuDelegate = a;
+            helper.m_DoMenuDelegate = handler;
             m_aEventSinkHelpers.Add(helper);
          }
       }
@@ -701,13 +701,13 @@ namespace Melreren {
       /// <summary>
       /// Removes one matching DoMenu helper. Release happens only when the shared list empties.
       /// </summary>
-      public void remove_DoMenu(IMyScriptObject_DoMenuEventHandler a) {
+      public void remove_DoMenu(IMyScriptObject_DoMenuEventHandler handler) {
          lock(this) {
             if (null == m_aEventSinkHelpers) return;
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_DoMenuDelegate && true == helper.m_DoMenuDelegate.Equals(a)) {
+               if (null != helper.m_DoMenuDelegate && true == helper.m_DoMenuDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {

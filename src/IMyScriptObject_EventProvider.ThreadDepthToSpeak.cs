@@ -13,7 +13,7 @@ namespace Melreren
 		/// the same target. Only the first match is removed: a handler added twice needs two
 		/// removes. With no subscriptions, or no match, nothing happens.
 		/// </summary>
-		public void remove_InFeeds(IMyScriptObject_InFeedsEventHandler a)
+		public void remove_InFeeds(IMyScriptObject_InFeedsEventHandler handler)
 		{
 			// Add and remove lock the same object, so the helper list, the cookies and the
 			// connection point change together. Two threads cannot both see the last sink and
@@ -40,7 +40,7 @@ namespace Melreren
 									// slot for this event stays null. Delegate Equals compares
 									// target and method, so a new delegate wrapping the same
 									// method on the same object still matches.
-									if((l_sinkhelper.m_InFeedsDelegate != null) && (l_sinkhelper.m_InFeedsDelegate.Equals(a)))
+									if((l_sinkhelper.m_InFeedsDelegate != null) && (l_sinkhelper.m_InFeedsDelegate.Equals(handler)))
 										{
 											// Each helper was advised separately and holds its own
 											// cookie. Unadvising that cookie detaches exactly this
@@ -75,7 +75,7 @@ namespace Melreren
 		/// Subscribes a ThreadDepth handler. Every add creates its own sink helper and advises it
 		/// separately, so the source holds one connection per handler, not one shared sink.
 		/// </summary>
-		public void add_ThreadDepth(IMyScriptObject_ThreadDepthEventHandler a)
+		public void add_ThreadDepth(IMyScriptObject_ThreadDepthEventHandler handler)
 		{
 			lock(this)
 				{
@@ -94,7 +94,7 @@ namespace Melreren
 					l_sinkhelper.m_dwCookie = l_cookie;
 					// Only this event's slot is set. The remove methods rely on every other slot
 					// staying null to tell which event a helper belongs to.
-					l_sinkhelper.m_ThreadDepthDelegate = a;
+					l_sinkhelper.m_ThreadDepthDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -102,7 +102,7 @@ namespace Melreren
 		/// <summary>
 		/// Same removal rules as remove_InFeeds, applied to the ThreadDepth slot.
 		/// </summary>
-		public void remove_ThreadDepth(IMyScriptObject_ThreadDepthEventHandler a)
+		public void remove_ThreadDepth(IMyScriptObject_ThreadDepthEventHandler handler)
 		{
 			lock(this)
 				{
@@ -118,7 +118,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_ThreadDepthDelegate != null) && (l_sinkhelper.m_ThreadDepthDelegate.Equals(a)))
+									if((l_sinkhelper.m_ThreadDepthDelegate != null) && (l_sinkhelper.m_ThreadDepthDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -143,7 +143,7 @@ namespace Melreren
 		/// Subscribes a tTapers handler, using the same one-helper-per-handler scheme as
 		/// add_ThreadDepth.
 		/// </summary>
-		public void add_tTapers(IMyScriptObject_tTapersEventHandler a)
+		public void add_tTapers(IMyScriptObject_tTapersEventHandler handler)
 		{
 			lock(this)
 				{
@@ -154,7 +154,7 @@ namespace Melreren
 					// The helper is added to the list only after Advise succeeds.
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_tTapersDelegate = a;
+					l_sinkhelper.m_tTapersDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -163,7 +163,7 @@ namespace Melreren
 		/// Removes the first helper whose tTapers delegate equals the argument. Nothing happens if
 		/// none matches.
 		/// </summary>
-		public void remove_tTapers(IMyScriptObject_tTapersEventHandler a)
+		public void remove_tTapers(IMyScriptObject_tTapersEventHandler handler)
 		{
 			lock(this)
 				{
@@ -177,7 +177,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_tTapersDelegate != null) && (l_sinkhelper.m_tTapersDelegate.Equals(a)))
+									if((l_sinkhelper.m_tTapersDelegate != null) && (l_sinkhelper.m_tTapersDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -202,7 +202,7 @@ namespace Melreren
 		/// Subscribes a SetTicker handler. Adding the same delegate twice creates two advised
 		/// sinks, so the callback is raised twice.
 		/// </summary>
-		public void add_SetTicker(IMyScriptObject_SetTickerEventHandler a)
+		public void add_SetTicker(IMyScriptObject_SetTickerEventHandler handler)
 		{
 			lock(this)
 				{
@@ -212,7 +212,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_SetTickerDelegate = a;
+					l_sinkhelper.m_SetTickerDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -221,7 +221,7 @@ namespace Melreren
 		/// Removes one SetTicker subscription. When the last sink goes, the connection point is
 		/// released.
 		/// </summary>
-		public void remove_SetTicker(IMyScriptObject_SetTickerEventHandler a)
+		public void remove_SetTicker(IMyScriptObject_SetTickerEventHandler handler)
 		{
 			lock(this)
 				{
@@ -235,7 +235,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_SetTickerDelegate != null) && (l_sinkhelper.m_SetTickerDelegate.Equals(a)))
+									if((l_sinkhelper.m_SetTickerDelegate != null) && (l_sinkhelper.m_SetTickerDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -259,7 +259,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetUserLabel handler, with lazy Init on the first subscription.
 		/// </summary>
-		public void add_SetUserLabel(IMyScriptObject_SetUserLabelEventHandler a)
+		public void add_SetUserLabel(IMyScriptObject_SetUserLabelEventHandler handler)
 		{
 			lock(this)
 				{
@@ -269,7 +269,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_SetUserLabelDelegate = a;
+					l_sinkhelper.m_SetUserLabelDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -277,7 +277,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one SetUserLabel subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_SetUserLabel(IMyScriptObject_SetUserLabelEventHandler a)
+		public void remove_SetUserLabel(IMyScriptObject_SetUserLabelEventHandler handler)
 		{
 			lock(this)
 				{
@@ -291,7 +291,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_SetUserLabelDelegate != null) && (l_sinkhelper.m_SetUserLabelDelegate.Equals(a)))
+									if((l_sinkhelper.m_SetUserLabelDelegate != null) && (l_sinkhelper.m_SetUserLabelDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -315,7 +315,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a RefCombination handler.
 		/// </summary>
-		public void add_RefCombination(IMyScriptObject_RefCombinationEventHandler a)
+		public void add_RefCombination(IMyScriptObject_RefCombinationEventHandler handler)
 		{
 			lock(this)
 				{
@@ -325,7 +325,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_RefCombinationDelegate = a;
+					l_sinkhelper.m_RefCombinationDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -333,7 +333,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one RefCombination subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_RefCombination(IMyScriptObject_RefCombinationEventHandler a)
+		public void remove_RefCombination(IMyScriptObject_RefCombinationEventHandler handler)
 		{
 			lock(this)
 				{
@@ -347,7 +347,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_RefCombinationDelegate != null) && (l_sinkhelper.m_RefCombinationDelegate.Equals(a)))
+									if((l_sinkhelper.m_RefCombinationDelegate != null) && (l_sinkhelper.m_RefCombinationDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -371,7 +371,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes an IsSuchSignal handler.
 		/// </summary>
-		public void add_IsSuchSignal(IMyScriptObject_IsSuchSignalEventHandler a)
+		public void add_IsSuchSignal(IMyScriptObject_IsSuchSignalEventHandler handler)
 		{
 			lock(this)
 				{
@@ -381,7 +381,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_IsSuchSignalDelegate = a;
+					l_sinkhelper.m_IsSuchSignalDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -389,7 +389,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one IsSuchSignal subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_IsSuchSignal(IMyScriptObject_IsSuchSignalEventHandler a)
+		public void remove_IsSuchSignal(IMyScriptObject_IsSuchSignalEventHandler handler)
 		{
 			lock(this)
 				{
@@ -403,7 +403,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_IsSuchSignalDelegate != null) && (l_sinkhelper.m_IsSuchSignalDelegate.Equals(a)))
+									if((l_sinkhelper.m_IsSuchSignalDelegate != null) && (l_sinkhelper.m_IsSuchSignalDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -427,7 +427,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes an OpenTeachFile handler.
 		/// </summary>
-		public void add_OpenTeachFile(IMyScriptObject_OpenTeachFileEventHandler a)
+		public void add_OpenTeachFile(IMyScriptObject_OpenTeachFileEventHandler handler)
 		{
 			lock(this)
 				{
@@ -437,7 +437,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_OpenTeachFileDelegate = a;
+					l_sinkhelper.m_OpenTeachFileDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -445,7 +445,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one OpenTeachFile subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_OpenTeachFile(IMyScriptObject_OpenTeachFileEventHandler a)
+		public void remove_OpenTeachFile(IMyScriptObject_OpenTeachFileEventHandler handler)
 		{
 			lock(this)
 				{
@@ -459,7 +459,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_OpenTeachFileDelegate != null) && (l_sinkhelper.m_OpenTeachFileDelegate.Equals(a)))
+									if((l_sinkhelper.m_OpenTeachFileDelegate != null) && (l_sinkhelper.m_OpenTeachFileDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -483,7 +483,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a CloseTeachFile handler.
 		/// </summary>
-		public void add_CloseTeachFile(IMyScriptObject_CloseTeachFileEventHandler a)
+		public void add_CloseTeachFile(IMyScriptObject_CloseTeachFileEventHandler handler)
 		{
 			lock(this)
 				{
@@ -493,7 +493,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_CloseTeachFileDelegate = a;
+					l_sinkhelper.m_CloseTeachFileDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -501,7 +501,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one CloseTeachFile subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_CloseTeachFile(IMyScriptObject_CloseTeachFileEventHandler a)
+		public void remove_CloseTeachFile(IMyScriptObject_CloseTeachFileEventHandler handler)
 		{
 			lock(this)
 				{
@@ -515,7 +515,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_CloseTeachFileDelegate != null) && (l_sinkhelper.m_CloseTeachFileDelegate.Equals(a)))
+									if((l_sinkhelper.m_CloseTeachFileDelegate != null) && (l_sinkhelper.m_CloseTeachFileDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -539,7 +539,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetButtonText handler.
 		/// </summary>
-		public void add_SetButtonText(IMyScriptObject_SetButtonTextEventHandler a)
+		public void add_SetButtonText(IMyScriptObject_SetButtonTextEventHandler handler)
 		{
 			lock(this)
 				{
@@ -549,7 +549,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_SetButtonTextDelegate = a;
+					l_sinkhelper.m_SetButtonTextDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -557,7 +557,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one SetButtonText subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_SetButtonText(IMyScriptObject_SetButtonTextEventHandler a)
+		public void remove_SetButtonText(IMyScriptObject_SetButtonTextEventHandler handler)
 		{
 			lock(this)
 				{
@@ -571,7 +571,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_SetButtonTextDelegate != null) && (l_sinkhelper.m_SetButtonTextDelegate.Equals(a)))
+									if((l_sinkhelper.m_SetButtonTextDelegate != null) && (l_sinkhelper.m_SetButtonTextDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -595,7 +595,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a LoadStandardLayout handler.
 		/// </summary>
-		public void add_LoadStandardLayout(IMyScriptObject_LoadStandardLayoutEventHandler a)
+		public void add_LoadStandardLayout(IMyScriptObject_LoadStandardLayoutEventHandler handler)
 		{
 			lock(this)
 				{
@@ -605,7 +605,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_LoadStandardLayoutDelegate = a;
+					l_sinkhelper.m_LoadStandardLayoutDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -613,7 +613,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one LoadStandardLayout subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_LoadStandardLayout(IMyScriptObject_LoadStandardLayoutEventHandler a)
+		public void remove_LoadStandardLayout(IMyScriptObject_LoadStandardLayoutEventHandler handler)
 		{
 			lock(this)
 				{
@@ -627,7 +627,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_LoadStandardLayoutDelegate != null) && (l_sinkhelper.m_LoadStandardLayoutDelegate.Equals(a)))
+									if((l_sinkhelper.m_LoadStandardLayoutDelegate != null) && (l_sinkhelper.m_LoadStandardLayoutDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -651,7 +651,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a LoadTeachFile handler.
 		/// </summary>
-		public void add_LoadTeachFile(IMyScriptObject_LoadTeachFileEventHandler a)
+		public void add_LoadTeachFile(IMyScriptObject_LoadTeachFileEventHandler handler)
 		{
 			lock(this)
 				{
@@ -661,7 +661,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_LoadTeachFileDelegate = a;
+					l_sinkhelper.m_LoadTeachFileDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -669,7 +669,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one LoadTeachFile subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_LoadTeachFile(IMyScriptObject_LoadTeachFileEventHandler a)
+		public void remove_LoadTeachFile(IMyScriptObject_LoadTeachFileEventHandler handler)
 		{
 			lock(this)
 				{
@@ -683,7 +683,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_LoadTeachFileDelegate != null) && (l_sinkhelper.m_LoadTeachFileDelegate.Equals(a)))
+									if((l_sinkhelper.m_LoadTeachFileDelegate != null) && (l_sinkhelper.m_LoadTeachFileDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -707,7 +707,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes an IsOutputActive handler.
 		/// </summary>
-		public void add_IsOutputActive(IMyScriptObject_IsOutputActiveEventHandler a)
+		public void add_IsOutputActive(IMyScriptObject_IsOutputActiveEventHandler handler)
 		{
 			lock(this)
 				{
@@ -717,7 +717,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_IsOutputActiveDelegate = a;
+					l_sinkhelper.m_IsOutputActiveDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -725,7 +725,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one IsOutputActive subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_IsOutputActive(IMyScriptObject_IsOutputActiveEventHandler a)
+		public void remove_IsOutputActive(IMyScriptObject_IsOutputActiveEventHandler handler)
 		{
 			lock(this)
 				{
@@ -739,7 +739,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_IsOutputActiveDelegate != null) && (l_sinkhelper.m_IsOutputActiveDelegate.Equals(a)))
+									if((l_sinkhelper.m_IsOutputActiveDelegate != null) && (l_sinkhelper.m_IsOutputActiveDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -763,7 +763,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SingleVerify handler.
 		/// </summary>
-		public void add_SingleVerify(IMyScriptObject_SingleVerifyEventHandler a)
+		public void add_SingleVerify(IMyScriptObject_SingleVerifyEventHandler handler)
 		{
 			lock(this)
 				{
@@ -773,7 +773,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_SingleVerifyDelegate = a;
+					l_sinkhelper.m_SingleVerifyDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -781,7 +781,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one SingleVerify subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_SingleVerify(IMyScriptObject_SingleVerifyEventHandler a)
+		public void remove_SingleVerify(IMyScriptObject_SingleVerifyEventHandler handler)
 		{
 			lock(this)
 				{
@@ -795,7 +795,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_SingleVerifyDelegate != null) && (l_sinkhelper.m_SingleVerifyDelegate.Equals(a)))
+									if((l_sinkhelper.m_SingleVerifyDelegate != null) && (l_sinkhelper.m_SingleVerifyDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -819,7 +819,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a GetPage handler.
 		/// </summary>
-		public void add_GetPage(IMyScriptObject_GetPageEventHandler a)
+		public void add_GetPage(IMyScriptObject_GetPageEventHandler handler)
 		{
 			lock(this)
 				{
@@ -829,7 +829,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_GetPageDelegate = a;
+					l_sinkhelper.m_GetPageDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -837,7 +837,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one GetPage subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_GetPage(IMyScriptObject_GetPageEventHandler a)
+		public void remove_GetPage(IMyScriptObject_GetPageEventHandler handler)
 		{
 			lock(this)
 				{
@@ -851,7 +851,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_GetPageDelegate != null) && (l_sinkhelper.m_GetPageDelegate.Equals(a)))
+									if((l_sinkhelper.m_GetPageDelegate != null) && (l_sinkhelper.m_GetPageDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -875,7 +875,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a SetPage handler.
 		/// </summary>
-		public void add_SetPage(IMyScriptObject_SetPageEventHandler a)
+		public void add_SetPage(IMyScriptObject_SetPageEventHandler handler)
 		{
 			lock(this)
 				{
@@ -885,7 +885,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_SetPageDelegate = a;
+					l_sinkhelper.m_SetPageDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -893,7 +893,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one SetPage subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_SetPage(IMyScriptObject_SetPageEventHandler a)
+		public void remove_SetPage(IMyScriptObject_SetPageEventHandler handler)
 		{
 			lock(this)
 				{
@@ -907,7 +907,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_SetPageDelegate != null) && (l_sinkhelper.m_SetPageDelegate.Equals(a)))
+									if((l_sinkhelper.m_SetPageDelegate != null) && (l_sinkhelper.m_SetPageDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -931,7 +931,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a ToggleScreens handler.
 		/// </summary>
-		public void add_ToggleScreens(IMyScriptObject_ToggleScreensEventHandler a)
+		public void add_ToggleScreens(IMyScriptObject_ToggleScreensEventHandler handler)
 		{
 			lock(this)
 				{
@@ -941,7 +941,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_ToggleScreensDelegate = a;
+					l_sinkhelper.m_ToggleScreensDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -949,7 +949,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one ToggleScreens subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_ToggleScreens(IMyScriptObject_ToggleScreensEventHandler a)
+		public void remove_ToggleScreens(IMyScriptObject_ToggleScreensEventHandler handler)
 		{
 			lock(this)
 				{
@@ -963,7 +963,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_ToggleScreensDelegate != null) && (l_sinkhelper.m_ToggleScreensDelegate.Equals(a)))
+									if((l_sinkhelper.m_ToggleScreensDelegate != null) && (l_sinkhelper.m_ToggleScreensDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -987,7 +987,7 @@ namespace Melreren
 		/// <summary>
 		/// Subscribes a PlayWave handler.
 		/// </summary>
-		public void add_PlayWave(IMyScriptObject_PlayWaveEventHandler a)
+		public void add_PlayWave(IMyScriptObject_PlayWaveEventHandler handler)
 		{
 			lock(this)
 				{
@@ -997,7 +997,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_PlayWaveDelegate = a;
+					l_sinkhelper.m_PlayWaveDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
@@ -1005,7 +1005,7 @@ namespace Melreren
 		/// <summary>
 		/// Removes one PlayWave subscription, matched by delegate equality.
 		/// </summary>
-		public void remove_PlayWave(IMyScriptObject_PlayWaveEventHandler a)
+		public void remove_PlayWave(IMyScriptObject_PlayWaveEventHandler handler)
 		{
 			lock(this)
 				{
@@ -1019,7 +1019,7 @@ namespace Melreren
 							for(l_sinkindex = 0; l_sinkindex < l_count; l_sinkindex++)
 								{
 									l_sinkhelper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[l_sinkindex];
-									if((l_sinkhelper.m_PlayWaveDelegate != null) && (l_sinkhelper.m_PlayWaveDelegate.Equals(a)))
+									if((l_sinkhelper.m_PlayWaveDelegate != null) && (l_sinkhelper.m_PlayWaveDelegate.Equals(handler)))
 										{
 											m_aEventSinkHelpers.RemoveAt(l_sinkindex);
 											m_ConnectionPoint.Unadvise(l_sinkhelper.m_dwCookie);
@@ -1044,7 +1044,7 @@ namespace Melreren
 		/// Subscribes a Speak handler. As with every add, the lock covers Init, Advise and the list
 		/// insert, so a concurrent remove never sees a helper without its cookie.
 		/// </summary>
-		public void add_Speak(IMyScriptObject_SpeakEventHandler a)
+		public void add_Speak(IMyScriptObject_SpeakEventHandler handler)
 		{
 			lock(this)
 				{
@@ -1054,7 +1054,7 @@ namespace Melreren
 					int l_cookie = 0;
 					m_ConnectionPoint.Advise( l_sinkhelper, out l_cookie );
 					l_sinkhelper.m_dwCookie = l_cookie;
-					l_sinkhelper.m_SpeakDelegate = a;
+					l_sinkhelper.m_SpeakDelegate = handler;
 					m_aEventSinkHelpers.Add( l_sinkhelper );
 				}
 		}
