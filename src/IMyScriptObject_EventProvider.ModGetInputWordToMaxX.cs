@@ -4,7 +4,7 @@ namespace Melreren
 	using System.Runtime.InteropServices;
 	
 	/// <summary>
-	/// Handles IMyScriptObject_Event events for IMyScriptObjectClass.
+	/// Handles IMyScriptObject_Event events for CMach4DocClass.
 	/// </summary>
 	/// <remarks>
 	/// <para>This class implements the automation equivalents of .NET events 
