@@ -439,7 +439,7 @@ namespace Melreren
 		public IMyScriptObject_IsMovingEventHandler m_IsMovingDelegate;
 		
 		/// <summary>
-		/// This is set to 0 by the constructor. Nothing shown here reads it or changes it.
+		/// This is set to 0 by the constructor. The provider keeps the Advise cookie here for Unadvise.
 		/// </summary>
 		public int m_dwCookie;
 		
