@@ -44,7 +44,7 @@ namespace Melreren {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
                // Delegate equality compares target and method, so a separately created delegate
                // for the same method on the same object still matches.
-               if (null != helper.m_SwapAxisDelegate && true == helper.m_SwapAxisDelegate.Equals(handler)) {
+               if (null != helper.m_SwapAxisDelegate && helper.m_SwapAxisDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   // The list is shared by all events and len is its count before RemoveAt, so len
@@ -91,7 +91,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_ResetAxisSwapDelegate && true == helper.m_ResetAxisSwapDelegate.Equals(handler)) {
+               if (null != helper.m_ResetAxisSwapDelegate && helper.m_ResetAxisSwapDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -130,7 +130,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetFormulaDelegate && true == helper.m_SetFormulaDelegate.Equals(handler)) {
+               if (null != helper.m_SetFormulaDelegate && helper.m_SetFormulaDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -168,7 +168,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_IsProbingDelegate && true == helper.m_IsProbingDelegate.Equals(handler)) {
+               if (null != helper.m_IsProbingDelegate && helper.m_IsProbingDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -206,7 +206,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_GetInBitDelegate && true == helper.m_GetInBitDelegate.Equals(handler)) {
+               if (null != helper.m_GetInBitDelegate && helper.m_GetInBitDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -244,7 +244,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetOutBitDelegate && true == helper.m_SetOutBitDelegate.Equals(handler)) {
+               if (null != helper.m_SetOutBitDelegate && helper.m_SetOutBitDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -283,7 +283,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_ResetOutBitDelegate && true == helper.m_ResetOutBitDelegate.Equals(handler)) {
+               if (null != helper.m_ResetOutBitDelegate && helper.m_ResetOutBitDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -322,7 +322,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetProbeActiveDelegate && true == helper.m_SetProbeActiveDelegate.Equals(handler)) {
+               if (null != helper.m_SetProbeActiveDelegate && helper.m_SetProbeActiveDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -360,7 +360,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_StartVideoDelegate && true == helper.m_StartVideoDelegate.Equals(handler)) {
+               if (null != helper.m_StartVideoDelegate && helper.m_StartVideoDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -398,7 +398,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_VBTestDelegate && true == helper.m_VBTestDelegate.Equals(handler)) {
+               if (null != helper.m_VBTestDelegate && helper.m_VBTestDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -436,7 +436,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_StartTHCDelegate && true == helper.m_StartTHCDelegate.Equals(handler)) {
+               if (null != helper.m_StartTHCDelegate && helper.m_StartTHCDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -474,7 +474,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_EndTHCDelegate && true == helper.m_EndTHCDelegate.Equals(handler)) {
+               if (null != helper.m_EndTHCDelegate && helper.m_EndTHCDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -513,7 +513,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_CoupleSlaveDelegate && true == helper.m_CoupleSlaveDelegate.Equals(handler)) {
+               if (null != helper.m_CoupleSlaveDelegate && helper.m_CoupleSlaveDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -552,7 +552,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_GetToolParamDelegate && true == helper.m_GetToolParamDelegate.Equals(handler)) {
+               if (null != helper.m_GetToolParamDelegate && helper.m_GetToolParamDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -591,7 +591,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetToolParamDelegate && true == helper.m_SetToolParamDelegate.Equals(handler)) {
+               if (null != helper.m_SetToolParamDelegate && helper.m_SetToolParamDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -630,7 +630,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_SetProbeStateDelegate && true == helper.m_SetProbeStateDelegate.Equals(handler)) {
+               if (null != helper.m_SetProbeStateDelegate && helper.m_SetProbeStateDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -669,7 +669,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_GetMainFolderDelegate && true == helper.m_GetMainFolderDelegate.Equals(handler)) {
+               if (null != helper.m_GetMainFolderDelegate && helper.m_GetMainFolderDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
@@ -707,7 +707,7 @@ namespace Melreren {
             int len = m_aEventSinkHelpers.Count;
             for (int i = 0; i < len; i++) {
                IMyScriptObject_SinkHelper helper = (IMyScriptObject_SinkHelper)m_aEventSinkHelpers[i];
-               if (null != helper.m_DoMenuDelegate && true == helper.m_DoMenuDelegate.Equals(handler)) {
+               if (null != helper.m_DoMenuDelegate && helper.m_DoMenuDelegate.Equals(handler)) {
                   m_aEventSinkHelpers.RemoveAt(i);
                   m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                   if (len <= 1) {
