@@ -2,7 +2,6 @@ namespace Melreren
 {
     using System;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
